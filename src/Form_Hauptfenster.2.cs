@@ -347,15 +347,15 @@ namespace PrinterAdmin
 
         #region Klasse myTreeNode
         /// <summary>
-        /// Depth-first search in pre-order for the first node whose EvroMex.Abteilung.SQLID equals
-        /// myNode's EvroMex.DruckerModellinFirma.AbteilungSQLID. Returns null when no node in the
+        /// Depth-first search in pre-order for the first node whose PepperTools.Abteilung.SQLID equals
+        /// myNode's PepperTools.DruckerModellinFirma.AbteilungSQLID. Returns null when no node in the
         /// whole tree matches.
         /// </summary>
         private myTreeNode FindNode(myTreeNode myNode, TreeNodeCollection nodes)
         {
             foreach (myTreeNode node in nodes)
             {
-                if (node.EvroMex.Abteilung.SQLID == myNode.EvroMex.DruckerModellinFirma.AbteilungSQLID)
+                if (node.PepperTools.Abteilung.SQLID == myNode.PepperTools.DruckerModellinFirma.AbteilungSQLID)
                 {
                     return node;
                 }

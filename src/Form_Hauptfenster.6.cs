@@ -31,7 +31,7 @@ namespace PrinterAdmin
             myTreeNode gewaehltesElement = (myTreeNode)tV_eigeneGeraete.SelectedNode;
             // KnotenArt decides whether the node is a department or a device. Any other value
             // leaves both group boxes unchanged.
-            if (gewaehltesElement.EvroMex.KnotenArt == "Abteilung")
+            if (gewaehltesElement.PepperTools.KnotenArt == "Abteilung")
             {
                 //Abteilungseigenschaften Editieren
                 groupBoxAbteilung.Enabled = true;
@@ -40,26 +40,26 @@ namespace PrinterAdmin
                 // remain.
                 AbteilungAnlegen_Felderleeren();
 
-                tb_Abteilung_SQLID.Text = gewaehltesElement.EvroMex.Abteilung.SQLID;
-                tb_Abteilung_Abteilung.Text = gewaehltesElement.EvroMex.Abteilung.Abteilung;
-                tb_Abteilung_Kostenstelle.Text = gewaehltesElement.EvroMex.Abteilung.Kostenstelle;
+                tb_Abteilung_SQLID.Text = gewaehltesElement.PepperTools.Abteilung.SQLID;
+                tb_Abteilung_Abteilung.Text = gewaehltesElement.PepperTools.Abteilung.Abteilung;
+                tb_Abteilung_Kostenstelle.Text = gewaehltesElement.PepperTools.Abteilung.Kostenstelle;
             }
-            if (gewaehltesElement.EvroMex.KnotenArt == "Gerät")
+            if (gewaehltesElement.PepperTools.KnotenArt == "Gerät")
             {
                 //Gerät Editieren
                 GeraeteAnlegen_Start();
 
                 tB_EigeneGeraete_ParentNode.Text = tV_eigeneGeraete.SelectedNode.Text;
-                tB_EigeneGeraete_SQLID.Text = gewaehltesElement.EvroMex.DruckerModellinFirma.SQLID;
-                tb_EigeneGeraeteAnlegen_IPv4.Text = gewaehltesElement.EvroMex.DruckerModellinFirma.IPv4;
-                tb_EigeneGeraeteAnlegen_Notiz.Text =gewaehltesElement.EvroMex.DruckerModellinFirma.Notiz;
+                tB_EigeneGeraete_SQLID.Text = gewaehltesElement.PepperTools.DruckerModellinFirma.SQLID;
+                tb_EigeneGeraeteAnlegen_IPv4.Text = gewaehltesElement.PepperTools.DruckerModellinFirma.IPv4;
+                tb_EigeneGeraeteAnlegen_Notiz.Text =gewaehltesElement.PepperTools.DruckerModellinFirma.Notiz;
 
                 try
                 {
 
                     // A new object is built from the row and assigned as the selected combo item.
                     command.CommandText = "SELECT * FROM Hersteller WHERE HerstellerID=@SQLID";
-                    command.Parameters.Add(new SQLiteParameter("@SQLID", gewaehltesElement.EvroMex.DruckerModellinFirma.HerstellerSQLID));
+                    command.Parameters.Add(new SQLiteParameter("@SQLID", gewaehltesElement.PepperTools.DruckerModellinFirma.HerstellerSQLID));
                     r = command.ExecuteReader();
                     r.Read();
                     STRHersteller geraetHersteller = new STRHersteller();
@@ -69,7 +69,7 @@ namespace PrinterAdmin
                     r.Close();
 
                     command.CommandText = "SELECT * FROM DruckerModelle WHERE DruckerModelleID=@SQLID";
-                    command.Parameters.Add(new SQLiteParameter("@SQLID", gewaehltesElement.EvroMex.DruckerModellinFirma.DruckerModellSQLID));
+                    command.Parameters.Add(new SQLiteParameter("@SQLID", gewaehltesElement.PepperTools.DruckerModellinFirma.DruckerModellSQLID));
                     r = command.ExecuteReader();
                     r.Read();
                     DruckerModellDaten geraetTyp = new DruckerModellDaten();
@@ -108,14 +108,14 @@ namespace PrinterAdmin
 
                 myTreeNode gewaehltesElement = (myTreeNode)this.tV_eigeneGeraete.SelectedNode;
                 //Abteilung löschen
-                if (gewaehltesElement.EvroMex.KnotenArt == "Abteilung" &&  (gewaehltesElement.EvroMex.Abteilung.SQLID!=null && gewaehltesElement.EvroMex.Abteilung.SQLID.Length>0))
+                if (gewaehltesElement.PepperTools.KnotenArt == "Abteilung" &&  (gewaehltesElement.PepperTools.Abteilung.SQLID!=null && gewaehltesElement.PepperTools.Abteilung.SQLID.Length>0))
                 {
                     //1. Drucker vorhanden? wenn ja löschen nicht erlauben
                     int geraeteZaehler = 0;
                     // Only devices not marked geloescht block the delete. Devices soft-deleted
                     // earlier no longer count.
                     command.CommandText = "SELECT COUNT(*) FROM Geraete WHERE AbteilungID=@AbteilungID AND geloescht=0";
-                    command.Parameters.Add(new SQLiteParameter("@AbteilungID", gewaehltesElement.EvroMex.Abteilung.SQLID));
+                    command.Parameters.Add(new SQLiteParameter("@AbteilungID", gewaehltesElement.PepperTools.Abteilung.SQLID));
                     SQLiteDataReader r = command.ExecuteReader();
                     r.Read();
                     if (!r.IsDBNull(0)) geraeteZaehler = r.GetInt16(0);
@@ -132,18 +132,18 @@ namespace PrinterAdmin
                         {
                             // Departments, unlike devices, are removed from the table outright.
                             command.CommandText = "DELETE FROM Abteilungen WHERE AbteilungenID=@AbteilungenID";
-                            command.Parameters.Add(new SQLiteParameter("@AbteilungenID", gewaehltesElement.EvroMex.Abteilung.SQLID));
+                            command.Parameters.Add(new SQLiteParameter("@AbteilungenID", gewaehltesElement.PepperTools.Abteilung.SQLID));
                             command.ExecuteNonQuery();
 
-                            Logfile(Sprache.Abteilungwurdegeloescht.Replace("[ABTEILUNG]",gewaehltesElement.EvroMex.Abteilung.Abteilung), 0, true);
+                            Logfile(Sprache.Abteilungwurdegeloescht.Replace("[ABTEILUNG]",gewaehltesElement.PepperTools.Abteilung.Abteilung), 0, true);
                         }
                     }
                 }
 
                 //Drucker-Eintrag löschen
-                if (gewaehltesElement.EvroMex.KnotenArt == "Gerät")
+                if (gewaehltesElement.PepperTools.KnotenArt == "Gerät")
                 {
-                    if (gewaehltesElement.EvroMex.DruckerModellinFirma.SQLID != null && gewaehltesElement.EvroMex.DruckerModellinFirma.SQLID.Length > 0)
+                    if (gewaehltesElement.PepperTools.DruckerModellinFirma.SQLID != null && gewaehltesElement.PepperTools.DruckerModellinFirma.SQLID.Length > 0)
                     {
                         DialogResult yesno = MessageBox.Show(Sprache.WirklichLoeschen, Sprache.Achtung, MessageBoxButtons.YesNo);
                         if (yesno == DialogResult.Yes)
@@ -152,7 +152,7 @@ namespace PrinterAdmin
                             // department check and the statistics filter them out with
                             // geloescht=0.
                             command.CommandText = "UPDATE Geraete SET geloescht=1 WHERE GeraeteID=@GeraeteID";
-                            command.Parameters.Add(new SQLiteParameter("@GeraeteID", gewaehltesElement.EvroMex.DruckerModellinFirma.SQLID));
+                            command.Parameters.Add(new SQLiteParameter("@GeraeteID", gewaehltesElement.PepperTools.DruckerModellinFirma.SQLID));
                             command.ExecuteNonQuery();
                             Logfile(Sprache.Eintragwurdegeloescht, 0, true);
                         }

@@ -512,9 +512,9 @@ namespace PrinterAdmin
 			{
 				myTreeNode node = (myTreeNode)tV_eigeneGeraete.SelectedNode;
 				// Only device nodes open the booking dialog; other node kinds do nothing.
-				if(node.EvroMex.KnotenArt == "Gerät")
+				if(node.PepperTools.KnotenArt == "Gerät")
 				{
-					Form_Buchung buchung = new Form_Buchung(Einstellungen1, node.EvroMex.DruckerModellinFirma.SQLID);
+					Form_Buchung buchung = new Form_Buchung(Einstellungen1, node.PepperTools.DruckerModellinFirma.SQLID);
 					buchung.ShowDialog();
 					// The dialog is modal, so the entries are reloaded after the booking.
 					Buchungen_anzeigen();

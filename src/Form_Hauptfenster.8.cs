@@ -148,9 +148,9 @@ namespace PrinterAdmin
                 //treenode to MyTreenode
                 myTreeNode myNode = (myTreeNode)this.tV_eigeneGeraete.SelectedNode;
                 //wenn gerät dann Sichtbarkeit der Toner einstellen
-                if (myNode.EvroMex.KnotenArt == "Gerät")
+                if (myNode.PepperTools.KnotenArt == "Gerät")
                 {
-                    Lagerbestand_DruckerZuTonerAnzeigen(myNode.EvroMex.DruckerModellinFirma.DruckerModellSQLID);
+                    Lagerbestand_DruckerZuTonerAnzeigen(myNode.PepperTools.DruckerModellinFirma.DruckerModellSQLID);
                     // The count returned here decides the prompt; 0 means no toners are recorded
                     // for this model.
                     int HowManyTonerAvailable = Tonerbestand_anzeigen();
@@ -163,7 +163,7 @@ namespace PrinterAdmin
                             this.tC_EinstellungenDruckerToner.SelectTab("tPE_Drucker");
                             this.tC1_Main.SelectTab("tP1_EinstellungenDrucker");
                             //Finde Drucker und lade ihn
-                            int rowid = Finde_Zeile_in_DGV(this.dgV_DruckerModelle, "DruckerModell_SQLID", myNode.EvroMex.DruckerModellinFirma.DruckerModellSQLID, true);
+                            int rowid = Finde_Zeile_in_DGV(this.dgV_DruckerModelle, "DruckerModell_SQLID", myNode.PepperTools.DruckerModellinFirma.DruckerModellSQLID, true);
                             DruckerModell_laden(rowid);
                             // Returning here keeps the stock tab from replacing the printer
                             // settings just opened.
@@ -204,13 +204,13 @@ namespace PrinterAdmin
                 //treenode to MyTreenode
                 myTreeNode myNode = (myTreeNode)this.tV_eigeneGeraete.SelectedNode;
                 //wenn gerät dann Sichtbarkeit der Toner einstellen
-                if ((myNode.EvroMex.KnotenArt == "Gerät") & (this.dgV_DruckerModelle.Rows.Count > 0))
+                if ((myNode.PepperTools.KnotenArt == "Gerät") & (this.dgV_DruckerModelle.Rows.Count > 0))
                 {
 
                     this.tC_EinstellungenDruckerToner.SelectTab("tPE_Drucker");
                     this.tC1_Main.SelectTab("tP1_EinstellungenDrucker");
                     //Finde Drucker und lade ihn
-                    int rowid = Finde_Zeile_in_DGV(this.dgV_DruckerModelle, "DruckerModell_SQLID", myNode.EvroMex.DruckerModellinFirma.DruckerModellSQLID, true);
+                    int rowid = Finde_Zeile_in_DGV(this.dgV_DruckerModelle, "DruckerModell_SQLID", myNode.PepperTools.DruckerModellinFirma.DruckerModellSQLID, true);
                     DruckerModell_laden(rowid);
                 }
             }

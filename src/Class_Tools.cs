@@ -1,0 +1,26 @@
+using System;
+
+namespace PrinterAdmin
+{
+    /// <summary>
+    /// Kleine Hilfsfunktionen.
+    /// </summary>
+    class Class_Tools
+    {
+        /// <summary>
+        /// True für eine IPv4-Adresse in Punktschreibweise aus vier Zahlen von 0 bis 255.
+        /// </summary>
+        public static bool IstIPAdresse(string Adresse)
+        {
+            string[] teile = Adresse.Trim().Split('.');
+            if (teile.Length != 4) return false;
+            foreach (string teil in teile)
+            {
+                int zahl;
+                if (teil.Length == 0 || teil.Length > 3 || !int.TryParse(teil, System.Globalization.NumberStyles.None, null, out zahl) || zahl > 255)
+                    return false;
+            }
+            return true;
+        }
+    }
+}
