@@ -119,7 +119,7 @@ namespace PrinterAdmin
         /// </summary>
         private Einstellungen Einstellungen_Laden()
         {
-            Einstellungen Einstellungen1 = new Einstellungen();
+            Einstellungen1 = new Einstellungen();
             #region Sounds
             Einstellungen1.Sounds_benutzen = true;
             #endregion

@@ -448,6 +448,12 @@ namespace PrinterAdmin
                 sqlCommand.Parameters.Add(new SQLiteParameter("@pr1", strLieferantenSuchbegriff));
             }
 
+            if (strLieferantenAnsprechpartner.Length > 0)
+            {
+                strSQLAbfrage += "AND LieferantenID IN (SELECT LieferantenID FROM Ansprechpartner WHERE Name LIKE @pr2) ";
+                sqlCommand.Parameters.Add(new SQLiteParameter("@pr2", '%' + strLieferantenAnsprechpartner + '%'));
+            }
+
             strSQLAbfrage += "ORDER BY Firma ASC ";
             sqlCommand.CommandText = strSQLAbfrage;
 

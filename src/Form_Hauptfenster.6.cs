@@ -363,7 +363,7 @@ namespace PrinterAdmin
                 {
                 }
 
-                dgV_Inventur.Rows[e.RowIndex].Cells["InventurToner_AnzahlIst"].Value = anzahlIst.ToString("0");
+                Zellwert_setzen(dgV_Inventur.Rows[e.RowIndex].Cells["InventurToner_AnzahlIst"], anzahlIst.ToString("0"));
 
                 //Differenz buchwert berechnen
                 decimal diffAnzahl = anzahlSoll - anzahlIst;
@@ -393,9 +393,18 @@ namespace PrinterAdmin
                 }
                 // The value is rounded to two decimals before being written back as text.
                 buchwert = Math.Round(buchwert, 2);
-                dgV_Inventur.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = buchwert.ToString("0.00");
+                Zellwert_setzen(dgV_Inventur.Rows[e.RowIndex].Cells[e.ColumnIndex], buchwert.ToString("0.00"));
                 Inventur_GesamtDifferenz_ermitteln();
             }
+        }
+
+        /// <summary>
+        /// Writes the value only when it differs, so writing back the same value does not raise
+        /// CellValueChanged again (Mono's grid raises it for every assignment).
+        /// </summary>
+        private void Zellwert_setzen(DataGridViewCell zelle, string wert)
+        {
+            if (!wert.Equals(zelle.Value)) zelle.Value = wert;
         }
 
         /// <summary>

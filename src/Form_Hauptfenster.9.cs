@@ -161,6 +161,8 @@ namespace PrinterAdmin
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.allgemeinesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.beendenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.deutschToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.englischToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.informationenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.versionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.lizenzToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

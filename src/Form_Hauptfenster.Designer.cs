@@ -384,9 +384,23 @@ namespace PrinterAdmin
             // allgemeinesToolStripMenuItem
             // 
             this.allgemeinesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.deutschToolStripMenuItem,
+            this.englischToolStripMenuItem,
             this.beendenToolStripMenuItem});
             this.allgemeinesToolStripMenuItem.Name = "allgemeinesToolStripMenuItem";
             resources.ApplyResources(this.allgemeinesToolStripMenuItem, "allgemeinesToolStripMenuItem");
+            // 
+            // deutschToolStripMenuItem
+            // 
+            this.deutschToolStripMenuItem.Name = "deutschToolStripMenuItem";
+            resources.ApplyResources(this.deutschToolStripMenuItem, "deutschToolStripMenuItem");
+            this.deutschToolStripMenuItem.Click += new System.EventHandler(this.deutschToolStripMenuItem_Click);
+            // 
+            // englischToolStripMenuItem
+            // 
+            this.englischToolStripMenuItem.Name = "englischToolStripMenuItem";
+            resources.ApplyResources(this.englischToolStripMenuItem, "englischToolStripMenuItem");
+            this.englischToolStripMenuItem.Click += new System.EventHandler(this.englischToolStripMenuItem_Click);
             // 
             // beendenToolStripMenuItem
             // 

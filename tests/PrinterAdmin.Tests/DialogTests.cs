@@ -1,0 +1,158 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PrinterAdmin.Tests
+{
+    public class DialogTests : IDisposable
+    {
+        private readonly Arbeitsordner ordner = new Arbeitsordner();
+        private readonly Dialoge dialoge = new Dialoge();
+        private Form_Hauptfenster f;
+
+        public DialogTests()
+        {
+            ordner.Grunddaten();
+            f = Formular.Hauptfenster(dialoge);
+        }
+
+        public void Dispose()
+        {
+            dialoge.Dispose();
+            f.Dispose();
+        }
+
+        private void Bestand_auswaehlen(string toner)
+        {
+            DataGridView bestand = f.Feld<DataGridView>("dgV_TonerBestand");
+            bestand.ClearSelection();
+            bestand.Rows[Formular.Spalte(bestand, "BestandToner_Bezeichnung").IndexOf(toner)].Selected = true;
+        }
+
+        [Fact]
+        public void Goods_receipt_raises_stock_and_average_price()
+        {
+            Bestand_auswaehlen("T-Schwarz");
+            dialoge.Dialog = form =>
+            {
+                DataGridView zeilen = form.Feld<DataGridView>("dgV_Wareneingang");
+                zeilen.Rows[0].Cells[4].Value = "5";
+                zeilen.Rows[0].Cells[5].Value = "20";
+                form.Rufe("dgV_Wareneingang_CellEndEdit", null, new DataGridViewCellEventArgs(5, 0));
+                Assert.Equal(23.8m, (decimal)zeilen.Rows[0].Cells[6].Value);
+                zeilen.Rows[0].Cells[6].Value = "11.90";
+                form.Rufe("dgV_Wareneingang_CellEndEdit", null, new DataGridViewCellEventArgs(6, 0));
+                Assert.Equal(10m, Math.Round((decimal)zeilen.Rows[0].Cells[5].Value, 2));
+                form.Klick("btn_WareneingangBuchen_Click");
+                Assert.True(form.Visible);
+                form.Feld<TextBox>("tB_Mitarbeiter").Text = "Meier";
+                form.Klick("btn_WareneingangBuchen_Click");
+            };
+            f.Klick("btn_Lagerbestand_WareneingangBuchen_Click");
+            Assert.Equal(10L, Arbeitsordner.Wert("SELECT Lagerbestand FROM Toner WHERE TonerID=1"));
+            // 50.00 over 5 pieces, then 5 pieces at 10.00 net: 100.00 / 10 = 10.00 per piece.
+            Assert.Equal(10.0, Convert.ToDouble(Arbeitsordner.Wert("SELECT WertProStueck FROM Toner WHERE TonerID=1")));
+            Assert.Equal("E", Arbeitsordner.Wert("SELECT VorgangsArt FROM Warenbewegung"));
+            Assert.Equal(1L, Arbeitsordner.Wert("SELECT LieferantenID FROM Buchungen"));
+        }
+
+        [Fact]
+        public void Goods_issue_lowers_stock_and_books_the_cost_centre_and_refuses_short_stock()
+        {
+            Bestand_auswaehlen("T-Schwarz");
+            dialoge.Dialog = form =>
+            {
+                Assert.Equal("4711", form.Feld<Label>("labelKostenstelle").Text);
+                form.Feld<TextBox>("tB_Anzahl").Text = "6";
+                form.Feld<TextBox>("tB_AusgabeAn").Text = "Schulz";
+                form.Klick("btn_TonerRausgeben_Click");
+                Assert.Equal(0L, Arbeitsordner.Wert("SELECT COUNT(*) FROM Buchungen"));
+                form.Feld<TextBox>("tB_Anzahl").Text = "2";
+                form.Klick("btn_TonerRausgeben_Click");
+            };
+            f.Klick("btn_Lagerbestand_Tonerrausgeben_Click");
+            Assert.Equal(3L, Arbeitsordner.Wert("SELECT Lagerbestand FROM Toner WHERE TonerID=1"));
+            Assert.Equal("4711", Arbeitsordner.Wert("SELECT Kostenstelle FROM Buchungen WHERE VorgangsArt='A'"));
+            Assert.Equal(2L, Arbeitsordner.Wert("SELECT Anzahl FROM Warenbewegung WHERE VorgangsArt='A'"));
+            Assert.Contains("Ausgang", Formular.Spalte(f.Feld<DataGridView>("dgV_Warenbewegung"), "Warenbewegung_Vorgang"));
+        }
+
+        [Fact]
+        public void Repair_booking_for_a_device_shows_in_the_bookings_and_needs_a_name()
+        {
+            TreeView baum = f.Feld<TreeView>("tV_eigeneGeraete");
+            baum.SelectedNode = baum.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text.Contains("Flur"));
+            dialoge.Dialog = form =>
+            {
+                form.Feld<TextBox>("tB_Betrag").Text = "120,50";
+                form.Klick("btn_Buchen_Click");
+                Assert.Equal(0L, Arbeitsordner.Wert("SELECT COUNT(*) FROM Buchungen"));
+                form.Feld<TextBox>("tB_Mitarbeiter").Text = "Meier";
+                form.Klick("btn_Buchen_Click");
+            };
+            f.Klick("reparaturEinbuchenToolStripMenuItem_Click");
+            Assert.Equal("R|Einkauf|4711|1|1", Arbeitsordner.Wert("SELECT VorgangsArt || '|' || Abteilung || '|' || Kostenstelle || '|' || GeraeteID || '|' || HerstellerID FROM Buchungen"));
+            Assert.Equal(120.5, Convert.ToDouble(Arbeitsordner.Wert("SELECT BetragGesamt FROM Buchungen")));
+            DataGridView buchungen = f.Feld<DataGridView>("dgV_Buchungen");
+            Assert.Equal(new[] { "Reparatur" }, Formular.Spalte(buchungen, "dataGridViewTextBoxColumn7"));
+            Assert.Equal(new[] { "4711" }, Formular.Spalte(f.Feld<DataGridView>("dgV_Kostenstellen"), "KSTST_Kostenstelle"));
+
+            // The Vorgang filter narrows the list.
+            ComboBox vorgang = f.Feld<ComboBox>("cB_Buchungen_Vorgang");
+            vorgang.SelectedItem = vorgang.Items.Cast<STRVorgangsArt>().First(v => v.Vorgang == "W");
+            f.Klick("btn_Buchhaltung_zeigen_Click");
+            Assert.Equal(0, buchungen.Rows.Count);
+        }
+
+        [Fact]
+        public void Stocktake_books_the_difference_and_writes_the_report()
+        {
+            f.Klick("btn_Inventur_Start_Click");
+            DataGridView inventur = f.Feld<DataGridView>("dgV_Inventur");
+            int zeile = Formular.Spalte(inventur, "InventurToner_Toner").IndexOf("T-Schwarz");
+            inventur.Rows[zeile].Cells["InventurToner_AnzahlIst"].Value = "3";
+            Assert.Equal("20,00", inventur.Rows[zeile].Cells["InventurToner_DifferenzBuchwert"].Value);
+            Assert.Equal("20,00", f.Feld<TextBox>("tB_InventurDifferenz").Text);
+            f.Feld<TextBox>("tB_Inventur_Mitarbeiter").Text = "Meier";
+            f.Klick("btn_Inventur_Buchen_Click");
+
+            Assert.Equal(3L, Arbeitsordner.Wert("SELECT Lagerbestand FROM Toner WHERE TonerID=1"));
+            Assert.Equal("I", Arbeitsordner.Wert("SELECT VorgangsArt FROM Warenbewegung"));
+            Assert.NotEqual(0L, Arbeitsordner.Wert("SELECT WarenbewegungID FROM Buchungen"));
+            string pdf = Directory.GetFiles("Inventuren").Single();
+            string inhalt = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(pdf));
+            Assert.StartsWith("%PDF", inhalt);
+            Assert.Equal(1, f.Feld<DataGridView>("dgV_InventurenUebersicht").Rows.Count);
+        }
+
+        [Fact]
+        public void Reset_empties_the_data_and_cancel_keeps_it()
+        {
+            dialoge.Dialog = form => form.Klick("btn_Abbrechen_Click");
+            f.Klick("datenbestandZurücksetzenToolStripMenuItem_Click");
+            Assert.Equal(2, f.Feld<DataGridView>("dgV_Hersteller").Rows.Count);
+
+            dialoge.Dialog = form => form.Klick("btn_Zuruecksetzen_Click");
+            f.Klick("datenbestandZurücksetzenToolStripMenuItem_Click");
+            Assert.Equal(0, f.Feld<DataGridView>("dgV_Hersteller").Rows.Count);
+            Assert.Equal(0, f.Feld<DataGridView>("dgV_Toner").Rows.Count);
+            Assert.Equal(4L, Arbeitsordner.Wert("SELECT COUNT(*) FROM Farben"));
+            f.Klick("tSBHerstellerNeu_Click");
+            f.Feld<TextBox>("tB_Hersteller_Name").Text = "Neu";
+            f.Klick("btn_Hersteller_Speichern_Click");
+            Assert.Equal(1, f.Feld<DataGridView>("dgV_Hersteller").Rows.Count);
+        }
+
+        [Fact]
+        public void Toner_details_show_stock_and_assigned_model()
+        {
+            using (Form_Details_Toner details = new Form_Details_Toner(1, f.Einstellungen1))
+            {
+                Assert.Equal("5", details.Feld<TextBox>("tB_Lagerbestand").Text);
+                Assert.Equal(new[] { "Alpha A100" }, details.Feld<ListBox>("lB_DruckerModelle").Items.Cast<string>());
+            }
+        }
+    }
+}
