@@ -530,9 +530,9 @@ namespace PrinterAdmin
                 tB_Inventur_Mitarbeiter.Text = "";
                 tB_InventurDifferenz.Text = "";
                 dgV_Inventur.Rows.Clear();
-                // The report opens in the default viewer. Forward slashes become backslashes for
-                // the Windows path.
-                System.Diagnostics.Process.Start((Einstellungen1.Verzeichnisse.Inventuren + pdfname).Replace("/", "\\"));
+                // The report opens in the default viewer. Forward slashes become the system's
+                // directory separator (backslashes on Windows).
+                System.Diagnostics.Process.Start((Einstellungen1.Verzeichnisse.Inventuren + pdfname).Replace('/', Path.DirectorySeparatorChar));
 
                 Logfile(Sprache.Inventur_wurde_gebucht, 0, true);
                 // Stock, movements and bookings changed, so those views are reloaded.
@@ -552,7 +552,7 @@ namespace PrinterAdmin
             {
                 string Dateiname = dgV_InventurenUebersicht.SelectedRows[0].Cells["InventurUebersicht_Dateiname"].Value.ToString();
                 // The report opens only if the file still exists in the directory.
-                if (File.Exists(Einstellungen1.Verzeichnisse.Inventuren + Dateiname)) Process.Start((Einstellungen1.Verzeichnisse.Inventuren + Dateiname).Replace("/", "\\"));
+                if (File.Exists(Einstellungen1.Verzeichnisse.Inventuren + Dateiname)) Process.Start((Einstellungen1.Verzeichnisse.Inventuren + Dateiname).Replace('/', Path.DirectorySeparatorChar));
             }
         }
 

@@ -178,10 +178,10 @@ namespace PrinterAdmin
                         if (R.Cells["WE_Farbe"].Value.ToString().Trim().Length > 0) B.Buchungstext = B.Buchungstext + ", " + R.Cells["WE_Farbe"].Value.ToString();
                         B.Anzahl = Convert.ToInt16(R.Cells["WE_Geliefert"].Value.ToString());
 
-                        // Only the row's unit price is stored, net or gross depending on the
-                        // setting; it is not multiplied by Anzahl.
-                        if (Einstellungen1.NettoBerechnung == 1) B.BetragGesamt = Convert.ToDecimal(R.Cells["WE_RENetto"].Value.ToString());
-                        else B.BetragGesamt = Convert.ToDecimal(R.Cells["WE_REBrutto"].Value.ToString());
+                        // The row's unit price, net or gross depending on the setting, times
+                        // Anzahl gives the total that the average price in Warenbewegung needs.
+                        if (Einstellungen1.NettoBerechnung == 1) B.BetragGesamt = Convert.ToDecimal(R.Cells["WE_RENetto"].Value.ToString()) * B.Anzahl;
+                        else B.BetragGesamt = Convert.ToDecimal(R.Cells["WE_REBrutto"].Value.ToString()) * B.Anzahl;
 
                         // Buchen returns a positive id on success, and only then is the status set
                         // to booked.

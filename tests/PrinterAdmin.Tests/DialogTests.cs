@@ -51,6 +51,7 @@ namespace PrinterAdmin.Tests
                 form.Klick("btn_WareneingangBuchen_Click");
             };
             f.Klick("btn_Lagerbestand_WareneingangBuchen_Click");
+            Assert.Equal(5L, Arbeitsordner.Wert("SELECT Anzahl FROM Warenbewegung"));
             Assert.Equal(10L, Arbeitsordner.Wert("SELECT Lagerbestand FROM Toner WHERE TonerID=1"));
             // 50.00 over 5 pieces, then 5 pieces at 10.00 net: 100.00 / 10 = 10.00 per piece.
             Assert.Equal(10.0, Convert.ToDouble(Arbeitsordner.Wert("SELECT WertProStueck FROM Toner WHERE TonerID=1")));
@@ -116,7 +117,10 @@ namespace PrinterAdmin.Tests
             Assert.Equal("20,00", inventur.Rows[zeile].Cells["InventurToner_DifferenzBuchwert"].Value);
             Assert.Equal("20,00", f.Feld<TextBox>("tB_InventurDifferenz").Text);
             f.Feld<TextBox>("tB_Inventur_Mitarbeiter").Text = "Meier";
-            f.Klick("btn_Inventur_Buchen_Click");
+            // Opening the report in the viewer afterwards fails under Mono (Process.Start of a
+            // document); the booking and the report are done by then.
+            try { f.Klick("btn_Inventur_Buchen_Click"); }
+            catch (System.Reflection.TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception) { }
 
             Assert.Equal(3L, Arbeitsordner.Wert("SELECT Lagerbestand FROM Toner WHERE TonerID=1"));
             Assert.Equal("I", Arbeitsordner.Wert("SELECT VorgangsArt FROM Warenbewegung"));
