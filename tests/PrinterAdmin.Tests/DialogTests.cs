@@ -132,6 +132,54 @@ namespace PrinterAdmin.Tests
         }
 
         [Fact]
+        public void Lists_filter_by_kind_and_date_total_the_cost_centres_and_export_csv()
+        {
+            Arbeitsordner.Sql("INSERT INTO Warenbewegung (Datum_angelegt, VorgangsArt, TonerID, Anzahl) VALUES ('2026-01-10', 'E', 1, 4), ('2026-03-10', 'A', 1, 1), ('2026-03-10', 'E', 1, 2)");
+            Arbeitsordner.Sql("INSERT INTO Buchungen (Datum_angelegt, VorgangsArt, BetragGesamt, Kostenstelle, Buchungstext) VALUES ('2026-01-10', 'E', 40, '4711', 'Januar'), ('2026-01-12', 'A', 2.5, '4711', 'Ausgabe'), ('2026-03-11', 'A', 5, '0815', 'März')");
+            DataGridView bewegungen = f.Feld<DataGridView>("dgV_Warenbewegung");
+            ComboBox vorgang = f.Feld<ComboBox>("cB_Warenbewegung_Vorgang");
+            vorgang.SelectedItem = vorgang.Items.Cast<STRVorgangsArt>().First(v => v.Vorgang == "E");
+            DateTimePicker von = f.Feld<DateTimePicker>("dtP_Warenbewegung_von");
+            von.Value = new DateTime(2026, 2, 1);
+            von.Checked = true;
+            f.Klick("btn_Warenbewegung_Anzeigen_Click");
+            Assert.Equal(new[] { "2" }, Formular.Spalte(bewegungen, "Warenbewegung_Anzahl"));
+
+            DateTimePicker bis = f.Feld<DateTimePicker>("dtP_Buchhaltung_bis");
+            bis.Value = new DateTime(2026, 2, 1);
+            bis.Checked = true;
+            f.Klick("btn_Buchhaltung_zeigen_Click");
+            DataGridView kosten = f.Feld<DataGridView>("dgV_Kostenstellen");
+            Assert.Equal(new[] { "4711" }, Formular.Spalte(kosten, "KSTST_Kostenstelle"));
+            Assert.Equal(42.5m, Convert.ToDecimal(kosten.Rows[0].Cells["KSTST_Betrag"].Value));
+
+            string csv = Path.Combine(ordner.Pfad, "Buchungen.csv");
+            dialoge.Dialog = form =>
+            {
+                // The save dialog: the file name into its name box, then its Save button.
+                Control[] felder = Alle(form).ToArray();
+                felder.OfType<ComboBox>().ElementAt(1).Text = csv;
+                felder.OfType<Button>().First(b => b.DialogResult == DialogResult.None && b.Text == "Save").PerformClick();
+            };
+            dialoge.Antworten.Enqueue(DialogResult.OK);
+            dialoge.Antworten.Enqueue(DialogResult.No);
+            f.Klick("btn_Buchungen_CSVExport_Click");
+            string[] zeilen = File.ReadAllLines(csv);
+            Assert.Equal(3, zeilen.Length);
+            Assert.Contains("Buchungstext;", zeilen[0]);
+            Assert.Contains(";Ausgabe;4711;", zeilen[1]);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Alle(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                yield return k;
+                foreach (Control u in Alle(k)) yield return u;
+            }
+        }
+
+        [Fact]
         public void Reset_empties_the_data_and_cancel_keeps_it()
         {
             dialoge.Dialog = form => form.Klick("btn_Abbrechen_Click");

@@ -306,6 +306,28 @@ namespace PrinterAdmin.Tests
         }
 
         [Fact]
+        public void Start_with_english_in_language_ini_opens_in_english()
+        {
+            File.WriteAllText("language.ini", "en");
+            string reiter = null;
+            System.Windows.Forms.Timer warten = new System.Windows.Forms.Timer { Interval = 100 };
+            warten.Tick += (s, e) =>
+            {
+                Form_Hauptfenster fenster = Application.OpenForms.OfType<Form_Hauptfenster>().FirstOrDefault(x => x.Visible);
+                if (fenster == null) return;
+                warten.Stop();
+                reiter = fenster.Feld<TabPage>("tP1_Uebersicht").Text;
+                fenster.Dispose();
+            };
+            warten.Start();
+            dialoge.Antworten.Enqueue(DialogResult.OK);
+            dialoge.Antworten.Enqueue(DialogResult.No);
+            typeof(Form_Hauptfenster).Assembly.GetType("PrinterAdmin.Program").GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null);
+            Assert.Equal("Overview", reiter);
+            Assert.Equal("Attention", Sprache.Achtung);
+        }
+
+        [Fact]
         public void Navigation_buttons_select_their_tabs()
         {
             Start();
