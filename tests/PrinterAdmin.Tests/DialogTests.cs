@@ -126,8 +126,11 @@ namespace PrinterAdmin.Tests
             Assert.Equal("I", Arbeitsordner.Wert("SELECT VorgangsArt FROM Warenbewegung"));
             Assert.NotEqual(0L, Arbeitsordner.Wert("SELECT WarenbewegungID FROM Buchungen"));
             string pdf = Directory.GetFiles("Inventuren").Single();
-            string inhalt = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(pdf));
-            Assert.StartsWith("%PDF", inhalt);
+            var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            string text = pdftotext.StandardOutput.ReadToEnd();
+            pdftotext.WaitForExit();
+            Assert.Contains("Toner T-Schwarz", text);
+            Assert.Contains("Meier", text);
             Assert.Equal(1, f.Feld<DataGridView>("dgV_InventurenUebersicht").Rows.Count);
         }
 
