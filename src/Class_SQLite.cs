@@ -109,15 +109,14 @@ namespace PrinterAdmin
                     CMD.Parameters.Add(new SQLiteParameter("@param1", var));
                     CMD.Parameters.Add(new SQLiteParameter("@param2", SetS));
                     SQLiteDataReader DReader = CMD.ExecuteReader();
-                    DReader.Read();
-                    if (DReader.IsDBNull(0) == false)
+                    if (DReader.Read() && DReader.IsDBNull(0) == false)
                     {
                         erg = DReader.GetString(0);
                     }
                     else
                     {
-                        // A stored NULL returns DefaultVal and also writes DefaultVal as a new row
-                        // for this Var/SettingsID pair.
+                        // A key never stored or a stored NULL returns DefaultVal and also writes
+                        // DefaultVal as a new row for this Var/SettingsID pair.
                         erg = DefaultVal;
                         CMD.CommandText = "INSERT INTO Settings (SettingsID, Var, Val) VALUES (@param1, @param2, @param3);";
                         CMD.Parameters.Add(new SQLiteParameter("@param1", SetS));

@@ -112,8 +112,8 @@ namespace PrinterAdmin
                 if (Geraet.HerstellerSQLID.Length > 0) Buchung.HerstellerID = Convert.ToInt16(Geraet.HerstellerSQLID);
             }
             if (cB_Lieferant.SelectedItem != null) Buchung.LieferantenID = Convert.ToInt16(((STRLieferanten)cB_Lieferant.SelectedItem).SQLID);
-            // Betrag wie in den anderen Formularen: ein Punkt gilt als Komma, Unlesbares als 0.
-            try { Buchung.BetragGesamt = Convert.ToDecimal(tB_Betrag.Text.Replace(".", ",")); }
+            // Betrag wie in den anderen Formularen: Komma oder Punkt gilt in jeder Sprache als Dezimaltrenner, Unlesbares als 0.
+            try { Buchung.BetragGesamt = Convert.ToDecimal(tB_Betrag.Text.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture); }
             catch { Buchung.BetragGesamt = 0; }
             Buchung.Buchungstext = tB_Buchungstext.Text.Trim();
             Buchung.Mitarbeiter = tB_Mitarbeiter.Text.Trim();

@@ -521,11 +521,11 @@ namespace PrinterAdmin
                     {
                         string IPvon;
                         string IPbis;
-                        IPvon = dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[1].Value.ToString();
-                        IPbis = dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[2].Value.ToString();
+                        IPvon = dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[1].Value.ToString().Trim();
+                        IPbis = dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[2].Value.ToString().Trim();
                         if (Class_Tools.IstIPAdresse(IPvon) && Class_Tools.IstIPAdresse(IPbis))
                         {
-                            if (Compare(IPAddress.Parse(dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[1].Value.ToString()), IPAddress.Parse(dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[2].Value.ToString())) == 1)
+                            if (Compare(IPAddress.Parse(IPvon), IPAddress.Parse(IPbis)) == 1)
                             {
                                 dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[1].Value = IPbis;
                                 dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[2].Value = IPvon;

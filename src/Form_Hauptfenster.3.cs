@@ -159,6 +159,9 @@ namespace PrinterAdmin
             // equal to one of its own items.
             this.cB_DruckerModelle_Hersteller.SelectedItem = DruckerModell.Hersteller;
             this.cB_DruckerModelle_Typ.SelectedItem = DruckerModell.DruckerTyp;
+            // Emptied first, so a model without a picture keeps no name from the previous one.
+            this.tB_DruckerModelle_Bildname.Text = "";
+            this.tB_DruckerModelle_BildnameAlt.Text = "";
             if (DruckerModell.Bildname is object & DruckerModell.Bildname.Length > 0 && File.Exists(this.Einstellungen1.Verzeichnisse.Grafik_Drucker + DruckerModell.Bildname))
             {
                 this.tB_DruckerModelle_Bildname.Text = DruckerModell.Bildname;
@@ -400,20 +403,18 @@ namespace PrinterAdmin
         {
             if (this.lB_DruckerModelle_AlleToner.SelectedItems.Count > 0)
             {
-                // Always take SelectedIndices[0]. RemoveAt shifts later items up and drops the
-                // removed index from the selection, so the loop ends once nothing is selected.
-                // Example: selected 2 and 5 moves item 2 first, then the old item 5 at its new
-                // index 4.
-                while (this.lB_DruckerModelle_AlleToner.SelectedIndices.Count > 0)
+                // The selected items are taken and the selection cleared before anything is
+                // removed, so exactly those move on .NET and on Mono (which does not shift the
+                // selected indices after RemoveAt).
+                object[] auswahl = this.lB_DruckerModelle_AlleToner.SelectedItems.Cast<object>().ToArray();
+                this.lB_DruckerModelle_AlleToner.ClearSelected();
+                foreach (object toner in auswahl)
                 {
-                    int index = this.lB_DruckerModelle_AlleToner.SelectedIndices[0];
-                    // Add to the target before RemoveAt, because the item is looked up by index in
-                    // the source list.
-                    this.lB_DruckerModelle_zugehoerigeToner.Items.Add(this.lB_DruckerModelle_AlleToner.Items[index]);
+                    this.lB_DruckerModelle_zugehoerigeToner.Items.Add(toner);
                     // The moved item is selected in the target list so it stays visible to the
                     // user.
-                    this.lB_DruckerModelle_zugehoerigeToner.SelectedItem = this.lB_DruckerModelle_AlleToner.Items[index];
-                    this.lB_DruckerModelle_AlleToner.Items.RemoveAt(index);
+                    this.lB_DruckerModelle_zugehoerigeToner.SelectedItem = toner;
+                    this.lB_DruckerModelle_AlleToner.Items.Remove(toner);
                 }
             }
         }
@@ -422,12 +423,13 @@ namespace PrinterAdmin
         {
             if (this.lB_DruckerModelle_zugehoerigeToner.SelectedItems.Count > 0)
             {
-                while (this.lB_DruckerModelle_zugehoerigeToner.SelectedIndices.Count > 0)
+                object[] auswahl = this.lB_DruckerModelle_zugehoerigeToner.SelectedItems.Cast<object>().ToArray();
+                this.lB_DruckerModelle_zugehoerigeToner.ClearSelected();
+                foreach (object toner in auswahl)
                 {
-                    int index = this.lB_DruckerModelle_zugehoerigeToner.SelectedIndices[0];
-                    this.lB_DruckerModelle_AlleToner.Items.Add(this.lB_DruckerModelle_zugehoerigeToner.Items[index]);
-                    this.lB_DruckerModelle_AlleToner.SelectedItem = this.lB_DruckerModelle_zugehoerigeToner.Items[index];
-                    this.lB_DruckerModelle_zugehoerigeToner.Items.RemoveAt(index);
+                    this.lB_DruckerModelle_AlleToner.Items.Add(toner);
+                    this.lB_DruckerModelle_AlleToner.SelectedItem = toner;
+                    this.lB_DruckerModelle_zugehoerigeToner.Items.Remove(toner);
                 }
             }
         }

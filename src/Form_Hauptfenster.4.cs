@@ -12,6 +12,7 @@ namespace PrinterAdmin
         private void Toner_Felderleeren()
         {
             tB_Toner_Bezeichnung.Text = "";
+            tB_Toner_Bezeichnung_Lagerplatz.Text = "";
             pB_Toner.Image = null;
             tB_Toner_SQLID.Text = "";
             tB_Toner_Bildname.Text = "";

@@ -383,10 +383,10 @@ namespace PrinterAdmin
                 decimal buchwert = 0;
                 try
                 {
-                    // Dots become commas so that a dot typed as the decimal point is read in the
-                    // same way as the comma format written elsewhere. Unparseable text falls back
-                    // to 0.
-                    buchwert = Convert.ToDecimal(dgV_Inventur.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Replace(".", ","));
+                    // A comma or a dot is read as the decimal point in any language, so a typed
+                    // value and the format written elsewhere read alike. Unparseable text falls
+                    // back to 0.
+                    buchwert = Convert.ToDecimal(dgV_Inventur.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -418,7 +418,7 @@ namespace PrinterAdmin
                 decimal wert = 0;
                 try
                 {
-                    wert = Convert.ToDecimal(myrow.Cells["InventurToner_DifferenzBuchwert"].Value.ToString().Replace(".", ","));
+                    wert = Convert.ToDecimal(myrow.Cells["InventurToner_DifferenzBuchwert"].Value.ToString().Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -477,9 +477,9 @@ namespace PrinterAdmin
                     myBuchung.Buchungstext = "Toner " + myrow.Cells["InventurToner_Toner"].Value.ToString() + ", Typ " + myrow.Cells["InventurToner_Typ"].Value.ToString() + " (" + myrow.Cells["InventurToner_Farbe"].Value.ToString()  + ")";
                     myBuchung.Mitarbeiter = tB_Inventur_Mitarbeiter.Text.Trim();
 
-                    // A row is booked only when the count difference is positive or the value
+                    // A row is booked when the count difference (shortfall or surplus) or the value
                     // difference is non-zero. Rows without a difference are skipped.
-                    if (myBuchung.Anzahl>0 | myBuchung.BetragGesamt!=0)
+                    if (myBuchung.Anzahl!=0 | myBuchung.BetragGesamt!=0)
                     {
                         Int64 buchungSQLID = myDB.Buchen(myBuchung);
                         if (buchungSQLID>0)

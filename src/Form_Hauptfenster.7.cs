@@ -70,20 +70,14 @@ namespace PrinterAdmin
 						Lagerplatz = sqReader.GetString(sqReader.GetOrdinal("Lagerplatz"));
 
 					this.dgV_TonerBestand.Rows.Add(new object[] {TonerID, Toner, TonerTyp, TonerFarbe, WertProStueck, Lagerbestand, Lagerplatz});
-					anzahlToner += Lagerbestand;
-					GesamtWertToner += BestandsWert;
 					anzahlZeilen++;
 				}
 			}
 			sqReader.Close();
-			// These totals are set before the second query runs, so they count only toner reached
-			// through a non-deleted device. Rows added further down raise anzahlZeilen but not
-			// these totals.
-			labelUebersicht_AnzahlToneraufLager.Text = anzahlToner.ToString();
-			labelUebersicht_TonerWarenwert.Text = GesamtWertToner.ToString("0.00") + " €";
 
 			//Toner die kein Gerät zugeordnet haben aber im Lagerbestand sind, hier hinzufügen
-			if(drucker.ID == "")
+			// This query reads the whole stock, so it gives the overview totals whatever the model
+			// filter; its rows join the grid only without a filter.
 	        {
 	            SQL = "SELECT DISTINCT Toner.TonerID, Toner.Toner, Toner.WertProStueck, Toner.Farbe, Toner.Lagerplatz, Farben.Name AS TonerFarbe, Toner.Typ, Toner.Lagerbestand, Toner.Bildname, 0 AS GeraetVorhanden ";
 	            SQL += "FROM Toner ";
@@ -93,8 +87,8 @@ namespace PrinterAdmin
 	            SQL += "GROUP BY Toner.TonerID ";  
 	            
 	            dbcmd.CommandText = SQL;
-				// The first reader was closed above before the same command is run again. No @D
-				// parameter exists here, because this branch runs only without a model filter.
+				// The first reader was closed above before the same command is run again. A @D
+				// parameter left from a model filter is not used by this query.
 				sqReader = dbcmd.ExecuteReader();
 				while(sqReader.Read())
 				{
@@ -110,8 +104,10 @@ namespace PrinterAdmin
 					else
 						Lagerplatz = sqReader.GetString(sqReader.GetOrdinal("Lagerplatz"));
 					
+					anzahlToner += Lagerbestand;
+					GesamtWertToner += BestandsWert;
 					//schauen ob Toner schon in der Tabelle vorhanden ist
-					bool hinzufuegen = true;
+					bool hinzufuegen = drucker.ID == "";
 					// The second query also returns toner already listed by the first one. Each
 					// row is checked against every grid row by its ID string, and a toner is added
 					// only if no row carries that ID.
@@ -132,6 +128,8 @@ namespace PrinterAdmin
 				}
 				sqReader.Close();
 			}
+			labelUebersicht_AnzahlToneraufLager.Text = anzahlToner.ToString();
+			labelUebersicht_TonerWarenwert.Text = GesamtWertToner.ToString("0.00") + " €";
 			c.SQLite_Schliessen();
 			return anzahlZeilen;
 		}
@@ -191,10 +189,9 @@ namespace PrinterAdmin
 	    	decimal Steuersatz = 0;
 	    	try
 	    	{
-	    		// The dot is replaced by a comma before parsing with the current culture. Under a
-	    		// culture with a comma decimal separator, "19.5" becomes 19.5 and is shown as
-	    		// "19,50".
-	    		Steuersatz = Convert.ToDecimal(tB_Einstellungen_Steuersatz.Text.Replace(".", ","));
+	    		// A comma or a dot is read as the decimal point in any language: "19.5" and
+	    		// "19,5" both become 19.5, shown as "19,50" in German.
+	    		Steuersatz = Convert.ToDecimal(tB_Einstellungen_Steuersatz.Text.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
 	    	}
 	    	catch
 	    	{

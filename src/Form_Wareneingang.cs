@@ -92,8 +92,9 @@ namespace PrinterAdmin
                 farbe = c1.GetString(c1.GetOrdinal("FarbenName"));
 
                 // New rows start with quantity and both prices at 0, so booking warns until every
-                // row is filled in.
-                dgV_Wareneingang.Rows.Add(sqliD,bezeich,typ,farbe,  0,0,0);
+                // row is filled in. The zeros are text, so the cells take a typed decimal price
+                // (Mono's grid keeps the type of the first value).
+                dgV_Wareneingang.Rows.Add(sqliD,bezeich,typ,farbe,  "0","0","0");
             }
             c1.Close();
 
@@ -248,9 +249,9 @@ namespace PrinterAdmin
                     decimal i = 0, b =0;
                     try
                     {
-                        // A typed dot is turned into a comma before parsing, and anything
-                        // unparsable becomes 0.
-                        i = Convert.ToDecimal(dgV_Wareneingang.Rows[z].Cells[e.ColumnIndex].Value.ToString().Replace(".",","));
+                        // A typed comma or dot is read as the decimal point in any language, and
+                        // anything unparsable becomes 0.
+                        i = Convert.ToDecimal(dgV_Wareneingang.Rows[z].Cells[e.ColumnIndex].Value.ToString().Replace(",","."), System.Globalization.CultureInfo.InvariantCulture);
                     }
                     catch { i = 0; }
 
@@ -266,7 +267,7 @@ namespace PrinterAdmin
                     decimal n = 0, b = 0;
                     try
                     {
-                        b = Convert.ToDecimal(dgV_Wareneingang.Rows[z].Cells[e.ColumnIndex].Value.ToString().Replace(".",","));
+                        b = Convert.ToDecimal(dgV_Wareneingang.Rows[z].Cells[e.ColumnIndex].Value.ToString().Replace(",","."), System.Globalization.CultureInfo.InvariantCulture);
                     }
                     catch { b = 0; }
 

@@ -26,6 +26,7 @@ namespace PrinterAdmin.Tests
             Assert.Equal("7", db.Wert_laden("Steuersatz", "1"));
             Assert.Equal(1L, Arbeitsordner.Wert("SELECT COUNT(*) FROM Settings"));
             Assert.Equal("x", db.Wert_laden("", "1", "x"));
+            Assert.Equal("x", db.Wert_laden("Sprache", "1", "x"));
         }
 
         [Fact]

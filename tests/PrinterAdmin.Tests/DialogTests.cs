@@ -39,12 +39,15 @@ namespace PrinterAdmin.Tests
             {
                 DataGridView zeilen = form.Feld<DataGridView>("dgV_Wareneingang");
                 zeilen.Rows[0].Cells[4].Value = "5";
-                zeilen.Rows[0].Cells[5].Value = "20";
+                // A decimal price typed into the fresh row.
+                zeilen.CurrentCell = zeilen.Rows[0].Cells[6];
+                zeilen.BeginEdit(true);
+                zeilen.EditingControl.Text = "23,80";
+                zeilen.EndEdit();
+                Assert.Equal(20m, Math.Round((decimal)zeilen.Rows[0].Cells[5].Value, 2));
+                zeilen.Rows[0].Cells[5].Value = "10";
                 form.Rufe("dgV_Wareneingang_CellEndEdit", null, new DataGridViewCellEventArgs(5, 0));
-                Assert.Equal(23.8m, (decimal)zeilen.Rows[0].Cells[6].Value);
-                zeilen.Rows[0].Cells[6].Value = "11.90";
-                form.Rufe("dgV_Wareneingang_CellEndEdit", null, new DataGridViewCellEventArgs(6, 0));
-                Assert.Equal(10m, Math.Round((decimal)zeilen.Rows[0].Cells[5].Value, 2));
+                Assert.Equal(11.9m, (decimal)zeilen.Rows[0].Cells[6].Value);
                 form.Klick("btn_WareneingangBuchen_Click");
                 Assert.True(form.Visible);
                 form.Feld<TextBox>("tB_Mitarbeiter").Text = "Meier";
@@ -66,6 +69,7 @@ namespace PrinterAdmin.Tests
             dialoge.Dialog = form =>
             {
                 Assert.Equal("4711", form.Feld<Label>("labelKostenstelle").Text);
+                Assert.Equal("1", form.Feld<TextBox>("tB_Anzahl").Text);
                 form.Feld<TextBox>("tB_Anzahl").Text = "6";
                 form.Feld<TextBox>("tB_AusgabeAn").Text = "Schulz";
                 form.Klick("btn_TonerRausgeben_Click");
@@ -114,6 +118,8 @@ namespace PrinterAdmin.Tests
             DataGridView inventur = f.Feld<DataGridView>("dgV_Inventur");
             int zeile = Formular.Spalte(inventur, "InventurToner_Toner").IndexOf("T-Schwarz");
             inventur.Rows[zeile].Cells["InventurToner_AnzahlIst"].Value = "3";
+            // A surplus on a toner worth nothing is booked too.
+            inventur.Rows[Formular.Spalte(inventur, "InventurToner_Toner").IndexOf("T-Cyan")].Cells["InventurToner_AnzahlIst"].Value = "2";
             Assert.Equal("20,00", inventur.Rows[zeile].Cells["InventurToner_DifferenzBuchwert"].Value);
             Assert.Equal("20,00", f.Feld<TextBox>("tB_InventurDifferenz").Text);
             f.Feld<TextBox>("tB_Inventur_Mitarbeiter").Text = "Meier";
@@ -123,6 +129,7 @@ namespace PrinterAdmin.Tests
             catch (System.Reflection.TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception) { }
 
             Assert.Equal(3L, Arbeitsordner.Wert("SELECT Lagerbestand FROM Toner WHERE TonerID=1"));
+            Assert.Equal(2L, Arbeitsordner.Wert("SELECT Lagerbestand FROM Toner WHERE TonerID=2"));
             Assert.Equal("I", Arbeitsordner.Wert("SELECT VorgangsArt FROM Warenbewegung"));
             Assert.NotEqual(0L, Arbeitsordner.Wert("SELECT WarenbewegungID FROM Buchungen"));
             string pdf = Directory.GetFiles("Inventuren").Single();

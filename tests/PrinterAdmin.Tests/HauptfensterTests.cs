@@ -112,19 +112,29 @@ namespace PrinterAdmin.Tests
             f.Feld<TextBox>("tB_DruckerModelle_Modell").Text = "C300";
             ListBox alle = f.Feld<ListBox>("lB_DruckerModelle_AlleToner");
             ListBox zugeordnet = f.Feld<ListBox>("lB_DruckerModelle_zugehoerigeToner");
-            for (int i = 0; i < 2; i++)
-            {
-                alle.SelectedIndex = 0;
-                f.Klick("btn_Zuordnen_TonerZuDrucker_Click");
-            }
-            Assert.Equal(2, zugeordnet.Items.Count);
+            // Exactly the selected toner move, several at once, both ways.
+            alle.SetSelected(0, true);
+            alle.SetSelected(1, true);
+            f.Klick("btn_Zuordnen_TonerZuDrucker_Click");
+            Assert.Empty(alle.Items);
+            object bleibt = zugeordnet.Items[1];
+            zugeordnet.ClearSelected();
+            zugeordnet.SetSelected(0, true);
+            f.Klick("btn_Zuordnen_TonerLoeschen_Click");
+            Assert.Equal(new[] { bleibt }, zugeordnet.Items.Cast<object>());
             f.Klick("btn_DruckerModelle_Speichern_Click");
-            Assert.Equal(2L, Arbeitsordner.Wert("SELECT COUNT(*) FROM TonerZuDrucker WHERE DruckerModelleID=3"));
+            Assert.Equal(1L, Arbeitsordner.Wert("SELECT COUNT(*) FROM TonerZuDrucker WHERE DruckerModelleID=3"));
 
+            // Loading a model without a picture after one with a picture keeps no picture name.
+            Arbeitsordner.Sql("UPDATE DruckerModelle SET Bildname='a.png' WHERE DruckerModelleID=1");
+            File.Copy("Grafik/Icons/yes.png", "Grafik/Drucker/a.png");
             DataGridView grid = f.Feld<DataGridView>("dgV_DruckerModelle");
+            f.Rufe("DruckerModell_laden", Formular.Spalte(grid, "DruckerModell_Modell").IndexOf("A100"));
+            Assert.Equal("a.png", f.Feld<TextBox>("tB_DruckerModelle_Bildname").Text);
             int zeile = Formular.Spalte(grid, "DruckerModell_Modell").IndexOf("C300");
             f.Rufe("DruckerModell_laden", zeile);
-            Assert.Equal(2, zugeordnet.Items.Count);
+            Assert.Equal(new[] { bleibt }, zugeordnet.Items.Cast<object>());
+            Assert.Equal("", f.Feld<TextBox>("tB_DruckerModelle_Bildname").Text);
             Assert.Equal("Alpha", ((STRHersteller)f.Feld<ComboBox>("cB_DruckerModelle_Hersteller").SelectedItem).Name);
 
             // A model that a device uses is not deleted.
@@ -152,6 +162,8 @@ namespace PrinterAdmin.Tests
             f.Klick("tS_Toner_Editieren_Click");
             Assert.Equal("Gelb", ((STRTonerFarben)farbe.SelectedItem).Name);
             Assert.Equal("Regal 4", f.Feld<TextBox>("tB_Toner_Bezeichnung_Lagerplatz").Text);
+            f.Klick("tS_Toner_Neu_Click");
+            Assert.Equal("", f.Feld<TextBox>("tB_Toner_Bezeichnung_Lagerplatz").Text);
 
             f.Klick("tS_Toner_Loeschen_Click");
             Assert.Equal(0, grid.Rows.Count);
@@ -236,13 +248,13 @@ namespace PrinterAdmin.Tests
             Start();
             DataGridView bestand = f.Feld<DataGridView>("dgV_TonerBestand");
             Assert.Equal(new[] { "T-Schwarz", "T-Cyan", "T-Los" }, Formular.Spalte(bestand, "BestandToner_Bezeichnung"));
-            Assert.Equal("5", f.Feld<Label>("labelUebersicht_AnzahlToneraufLager").Text);
-            Assert.Equal("50,00 €", f.Feld<Label>("labelUebersicht_TonerWarenwert").Text);
-
+            // The overview counts the whole stock, also toner that no device uses, whatever the filter.
             ComboBox filter = f.Feld<ComboBox>("cB_Lagerbestand_Druckermodell");
             filter.SelectedItem = filter.Items.Cast<STRDruckerTypen>().First(x => x.Name == "Beta B200");
             f.Klick("btn_Lagerbestand_TonerZuDruckerAnzeigen_Click");
             Assert.Equal(0, bestand.Rows.Count);
+            Assert.Equal("7", f.Feld<Label>("labelUebersicht_AnzahlToneraufLager").Text);
+            Assert.Equal("52,00 €", f.Feld<Label>("labelUebersicht_TonerWarenwert").Text);
 
             // "Show toner for device" selects the device's model.
             TreeView baum = f.Feld<TreeView>("tV_eigeneGeraete");
@@ -273,6 +285,10 @@ namespace PrinterAdmin.Tests
             f.Klick("tB_Einstellungen_Steuersatz_Leave");
             Assert.Equal("7,50", steuer.Text);
             Assert.Equal(7.5m, f.Einstellungen1.Steuersatz);
+            // With English chosen, the box's own "7,50" is still read as 7.5.
+            f.Klick("englischToolStripMenuItem_Click");
+            f.Klick("tB_Einstellungen_Steuersatz_Leave");
+            Assert.Equal("7.50", steuer.Text);
 
             ComboBox netto = f.Feld<ComboBox>("cB_Einstellungen_NettoBerechnung");
             netto.SelectedIndex = 1;
@@ -283,7 +299,7 @@ namespace PrinterAdmin.Tests
             Assert.Equal("en", File.ReadAllText("language.ini"));
 
             DataGridView ip = f.Feld<DataGridView>("dGV_Einstellungen_IPRanges");
-            int zeile = ip.Rows.Add("", "10.0.0.9", "10.0.0.1");
+            int zeile = ip.Rows.Add("", " 10.0.0.9 ", "10.0.0.1");
             f.Rufe("dGV_Einstellungen_IPRanges_CellEndEdit", null, new DataGridViewCellEventArgs(2, zeile));
             Assert.Equal("10.0.0.1", ip.Rows[zeile].Cells[1].Value);
             Assert.Equal("10.0.0.9", ip.Rows[zeile].Cells[2].Value);
@@ -295,8 +311,10 @@ namespace PrinterAdmin.Tests
         [Fact]
         public void Language_menu_switches_the_window_both_ways()
         {
+            ordner.Grunddaten();
             Start();
             f.Klick("englischToolStripMenuItem_Click");
+            Assert.Equal("2", f.Feld<Label>("labelUebersicht_AnzahlDrucker").Text);
             Assert.Equal("Overview", f.Feld<TabPage>("tP1_Uebersicht").Text);
             Assert.Equal("Save", f.Feld<Button>("btn_Hersteller_Speichern").Text);
             Assert.Equal("Attention", Sprache.Achtung);
