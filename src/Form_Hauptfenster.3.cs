@@ -401,36 +401,29 @@ namespace PrinterAdmin
 
         private void btn_Zuordnen_TonerZuDrucker_Click(object sender, EventArgs e)
         {
-            if (this.lB_DruckerModelle_AlleToner.SelectedItems.Count > 0)
-            {
-                // The selected items are taken and the selection cleared before anything is
-                // removed, so exactly those move on .NET and on Mono (which does not shift the
-                // selected indices after RemoveAt).
-                object[] auswahl = this.lB_DruckerModelle_AlleToner.SelectedItems.Cast<object>().ToArray();
-                this.lB_DruckerModelle_AlleToner.ClearSelected();
-                foreach (object toner in auswahl)
-                {
-                    this.lB_DruckerModelle_zugehoerigeToner.Items.Add(toner);
-                    // The moved item is selected in the target list so it stays visible to the
-                    // user.
-                    this.lB_DruckerModelle_zugehoerigeToner.SelectedItem = toner;
-                    this.lB_DruckerModelle_AlleToner.Items.Remove(toner);
-                }
-            }
+            this.Toner_verschieben(this.lB_DruckerModelle_AlleToner, this.lB_DruckerModelle_zugehoerigeToner);
         }
 
         private void btn_Zuordnen_TonerLoeschen_Click(object sender, EventArgs e)
         {
-            if (this.lB_DruckerModelle_zugehoerigeToner.SelectedItems.Count > 0)
+            this.Toner_verschieben(this.lB_DruckerModelle_zugehoerigeToner, this.lB_DruckerModelle_AlleToner);
+        }
+
+        /// <summary>
+        /// Moves the toner selected in one list to the other. The selected items are taken and the
+        /// selection cleared before anything is removed, so exactly those move on .NET and on Mono
+        /// (which does not shift the selected indices after RemoveAt).
+        /// </summary>
+        private void Toner_verschieben(ListBox von, ListBox nach)
+        {
+            object[] auswahl = von.SelectedItems.Cast<object>().ToArray();
+            von.ClearSelected();
+            foreach (object toner in auswahl)
             {
-                object[] auswahl = this.lB_DruckerModelle_zugehoerigeToner.SelectedItems.Cast<object>().ToArray();
-                this.lB_DruckerModelle_zugehoerigeToner.ClearSelected();
-                foreach (object toner in auswahl)
-                {
-                    this.lB_DruckerModelle_AlleToner.Items.Add(toner);
-                    this.lB_DruckerModelle_AlleToner.SelectedItem = toner;
-                    this.lB_DruckerModelle_zugehoerigeToner.Items.Remove(toner);
-                }
+                nach.Items.Add(toner);
+                // The moved item is selected in the target list so it stays visible to the user.
+                nach.SelectedItem = toner;
+                von.Items.Remove(toner);
             }
         }
 

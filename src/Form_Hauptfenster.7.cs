@@ -61,9 +61,6 @@ namespace PrinterAdmin
 					int Lagerbestand = sqReader.GetInt16(sqReader.GetOrdinal("Lagerbestand"));
 					// The price is read as a float and then converted to decimal.
 					decimal WertProStueck = Convert.ToDecimal(sqReader.GetFloat(sqReader.GetOrdinal("WertProStueck")));
-					// Rounded with Math.Round's default midpoint-to-even rule. For example, 2 ×
-					// 1.0125 = 2.025 becomes 2.02.
-					decimal BestandsWert = Math.Round(Convert.ToDecimal(Lagerbestand) * WertProStueck,2);
 					if(sqReader.IsDBNull(sqReader.GetOrdinal("Lagerplatz")))
 						Lagerplatz = "";
 					else
@@ -98,6 +95,8 @@ namespace PrinterAdmin
 					string TonerFarbe = sqReader.GetString(sqReader.GetOrdinal("TonerFarbe"));
 					int Lagerbestand = sqReader.GetInt16(sqReader.GetOrdinal("Lagerbestand"));
 					decimal WertProStueck = Convert.ToDecimal(sqReader.GetFloat(sqReader.GetOrdinal("WertProStueck")));
+					// Rounded with Math.Round's default midpoint-to-even rule. For example, 2 ×
+					// 1.0125 = 2.025 becomes 2.02.
 					decimal BestandsWert = Math.Round(Convert.ToDecimal(Lagerbestand) * WertProStueck,2);
 					if(sqReader.IsDBNull(sqReader.GetOrdinal("Lagerplatz")))
 						Lagerplatz = "";
