@@ -118,6 +118,7 @@ namespace PrinterAdmin
                         // A key never stored or a stored NULL returns DefaultVal and also writes
                         // DefaultVal as a new row for this Var/SettingsID pair.
                         erg = DefaultVal;
+                        DReader.Close();
                         CMD.CommandText = "INSERT INTO Settings (SettingsID, Var, Val) VALUES (@param1, @param2, @param3);";
                         CMD.Parameters.Add(new SQLiteParameter("@param1", SetS));
                         CMD.Parameters.Add(new SQLiteParameter("@param2", var));

@@ -27,6 +27,8 @@ namespace PrinterAdmin.Tests
             Assert.Equal(1L, Arbeitsordner.Wert("SELECT COUNT(*) FROM Settings"));
             Assert.Equal("x", db.Wert_laden("", "1", "x"));
             Assert.Equal("x", db.Wert_laden("Sprache", "1", "x"));
+            Assert.Equal("x", Arbeitsordner.Wert("SELECT Val FROM Settings WHERE Var='Sprache' AND SettingsID=1"));
+            Assert.Equal("x", db.Wert_laden("Sprache", "1"));
         }
 
         [Fact]
