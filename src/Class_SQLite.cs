@@ -112,6 +112,7 @@ namespace PrinterAdmin
                     if (DReader.Read() && DReader.IsDBNull(0) == false)
                     {
                         erg = DReader.GetString(0);
+                        DReader.Close();
                     }
                     else
                     {

@@ -29,6 +29,12 @@ namespace PrinterAdmin.Tests
             Assert.Equal("x", db.Wert_laden("Sprache", "1", "x"));
             Assert.Equal("x", Arbeitsordner.Wert("SELECT Val FROM Settings WHERE Var='Sprache' AND SettingsID=1"));
             Assert.Equal("x", db.Wert_laden("Sprache", "1"));
+            db.SQLite_Schliessen();
+            Class_SQLite neu = new Class_SQLite();
+            neu.DB_SQLite("Datenbanken/Grunddaten.s3db");
+            neu.Wert_speichern("Waehrung", "EUR", "1");
+            neu.SQLite_Schliessen();
+            Assert.Equal("EUR", Arbeitsordner.Wert("SELECT Val FROM Settings WHERE Var='Waehrung' AND SettingsID=1"));
         }
 
         [Fact]
