@@ -750,6 +750,7 @@ namespace PrinterAdmin
         public Int64 Warenbewegung(STRBuchungen Buchung)
         {
             SQLiteCommand CMD;
+            SQLiteDataReader DR = null;
             try
             {
                 CMD = new SQLiteCommand(connectionL);
@@ -781,12 +782,13 @@ namespace PrinterAdmin
                 if (Buchung.TonerID > 0) {
                     CMD.CommandText = "SELECT * FROM Toner WHERE TonerID=@TonerID";
                     CMD.Parameters.Add(new SQLiteParameter("@TonerID", Buchung.TonerID));
-                    SQLiteDataReader DR = CMD.ExecuteReader();
+                    DR = CMD.ExecuteReader();
                     DR.Read();
                     // A NULL in the first column stops the booking with a message naming the toner
                     // ID and returns 0. The stock is not changed.
                     if (DR.IsDBNull(0)) {
                         _letzterFehler = "Kann Lagerbestand für Toner SQLID " + Buchung.TonerID.ToString() + " nicht verbuchen";
+                        DR.Close();
                         return 0;
                     }
                     int Lagerbestand = 0;
@@ -835,6 +837,7 @@ namespace PrinterAdmin
             catch (Exception Fehler)
             {
                 _letzterFehler = Fehler.Message;
+                if (DR != null) DR.Close();
             }
 
             return 0;

@@ -495,7 +495,7 @@ namespace PrinterAdmin
         {
             string neuerWert;
             // Column 1 holds the start address and column 2 the end address of a range.
-            neuerWert = dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Trim();
+            neuerWert = Convert.ToString(dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[e.ColumnIndex].Value).Trim();
             if (neuerWert.Length > 0)
             {
 
@@ -510,7 +510,7 @@ namespace PrinterAdmin
                     }
                     else
                     {
-                        dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[1].Value.ToString();
+                        dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Convert.ToString(dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[1].Value);
                     }
                     Logfile("Der Wert ist keine gültige IP v4 Adresse.", 1, false);
                 }
@@ -762,6 +762,7 @@ namespace PrinterAdmin
                         }
                         else
                         {
+                            Connection.SQLite_Schliessen();
                             Logfile(Sprache.Abgebrochen, 0, false);
                         }
                     }
@@ -923,6 +924,7 @@ namespace PrinterAdmin
                         }
                         else
                         {
+                            Connection.SQLite_Schliessen();
                             Logfile(Sprache.Abgebrochen, 0, false);
                         }
                     }

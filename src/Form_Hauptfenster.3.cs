@@ -140,6 +140,7 @@ namespace PrinterAdmin
                         dt.TonerModelle[i] = tm;
                         i = i + 1;
                     }
+                    oDataReader.Close();
                 }
 
                 sqls.SQLite_Schliessen();
@@ -170,9 +171,12 @@ namespace PrinterAdmin
                 this.tB_DruckerModelle_BildnameAlt.Text = DruckerModell.Bildname;
                 this.pB_DruckerModelle_Bild.SizeMode = PictureBoxSizeMode.Zoom;
                 // A stream that is closed afterwards does not keep the file locked the way
-                // Image.FromFile does. A later save may delete this file as the old picture.
+                // Image.FromFile does. A later save may delete this file as the old picture. The
+                // box gets a copy, since an image read from a stream needs that stream for its
+                // lifetime.
                 using (var fileStream = new FileStream(this.Einstellungen1.Verzeichnisse.Grafik_Drucker + DruckerModell.Bildname, FileMode.Open, FileAccess.Read))
-                    this.pB_DruckerModelle_Bild.Image = Image.FromStream(fileStream);
+                using (var bild = Image.FromStream(fileStream))
+                    this.pB_DruckerModelle_Bild.Image = new Bitmap(bild);
             }
             else
                 this.pB_DruckerModelle_Bild.Image = null;
@@ -288,9 +292,9 @@ namespace PrinterAdmin
                 }
                 catch (Exception ex)
                 {
-                    // Clearing the name means saving will not try to copy a picture that never
-                    // reached the temp folder.
-                    this.tB_DruckerModelle_Bildname.Text = "";
+                    // Going back to the stored name means saving neither copies a picture that never
+                    // reached the temp folder nor deletes the stored one.
+                    this.tB_DruckerModelle_Bildname.Text = this.tB_DruckerModelle_BildnameAlt.Text;
                     this.Logfile(Sprache.FehlerBeimSpeichern + ex.Message, 1, true);
                 }
             }

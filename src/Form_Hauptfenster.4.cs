@@ -101,7 +101,8 @@ namespace PrinterAdmin
                 }
                 catch (Exception ee)
                 {
-                    tB_Toner_Bildname.Text = "";
+                    // The stored name again, so saving keeps the stored picture.
+                    tB_Toner_Bildname.Text = tB_Toner_BildnameAlt.Text;
                     Logfile(Sprache.FehlerBeimSpeichern + ee.Message, 1, true);
                 }
             }
@@ -113,7 +114,7 @@ namespace PrinterAdmin
             objSQL.DB_SQLite(Einstellungen1.Verzeichnisse.Datenbanken + "Grunddaten.s3db");
             SQLiteCommand sqlCommand = new SQLiteCommand(objSQL.connectionL);
             dgV_Toner.Rows.Clear();
-            sqlCommand.CommandText = "SELECT Toner.*, Farben.Name AS FarbenName FROM Toner LEFT JOIN Farben ON Toner.Farbe=Farben.FarbenID WHERE (Toner.geloescht=0 OR Toner.geloescht=null) ORDER BY Toner ASC";
+            sqlCommand.CommandText = "SELECT Toner.*, Farben.Name AS FarbenName FROM Toner LEFT JOIN Farben ON Toner.Farbe=Farben.FarbenID WHERE (Toner.geloescht=0 OR Toner.geloescht IS NULL) ORDER BY Toner ASC";
 
             SQLiteDataReader dr = sqlCommand.ExecuteReader();
             string strLagerplatz = "";
@@ -406,9 +407,8 @@ namespace PrinterAdmin
                 }
                 catch (Exception ee)
                 {
-                    // Clearing the name here makes it differ from the stored old name, so a later
-                    // save deletes the old logo file and copies nothing.
-                    tB_Lieferant_Bildname.Text = "";
+                    // The stored name again, so saving keeps the stored logo.
+                    tB_Lieferant_Bildname.Text = tB_Lieferant_BildnameAlt.Text;
                     Logfile(Sprache.FehlerBeimSpeichern + ee.Message, 1, true);
                 }
             }
@@ -686,6 +686,7 @@ namespace PrinterAdmin
                     // arguments must follow the grid's columns.
                     dgV_Ansprechpartner.Rows.Add(strid, strname, strposition, streMail, strTelefon, strMobil, strFax);
                 }
+                dr.Close();
                 objSQL.SQLite_Schliessen();
             }
         }

@@ -38,6 +38,7 @@ namespace PrinterAdmin
                     // HH:mm:ss, for example 07.01.2021 and 09:05:30.
                     this.dgV_Notizen.Rows.Add(NotizenID, Notiz_Datum.ToString("dd.MM.yyyy"), Notiz_Uhrzeit.ToString("HH:mm:ss"), sNotiz);
                 }
+                reader.Close();
                 SQLite.SQLite_Schliessen();
             }
         }
@@ -220,7 +221,9 @@ namespace PrinterAdmin
         private void tSeigeneGeraete_Anlegen_Click(object sender, EventArgs e)
         {
             // ImageIndex decides which form opens. 0 opens the department form and 1 opens the
-            // device form. Device nodes use indexes 2–7, so neither branch runs for them.
+            // device form. Device nodes use indexes 2–7, so neither branch runs for them, nor
+            // does either without a selected node.
+            if (this.tV_eigeneGeraete.SelectedNode == null) return;
             if (this.tV_eigeneGeraete.SelectedNode.ImageIndex == 0) //Unternehmen wurde markiert
             {
                 groupBoxAbteilung.Enabled = true;
@@ -284,6 +287,7 @@ namespace PrinterAdmin
                 if (Abteilung.SQLID == GeraetSpeichern_AbteilungsNode.PepperTools.Abteilung.SQLID | Abteilung.SQLID == GeraetSpeichern_AbteilungsNode.PepperTools.DruckerModellinFirma.AbteilungSQLID)
                     this.cB_EigeneGeraeteAnlegen_Abteilung.SelectedItem = Abteilung;
             }
+            reader.Close();
             SQLite.SQLite_Schliessen();
         }
 

@@ -21,12 +21,13 @@ namespace PrinterAdmin
     {
         private void tSeigeneGeraete_Editieren_Click(object sender, EventArgs e)
         {
+            if (tV_eigeneGeraete.SelectedNode == null) return;
             int knotenNr = tV_eigeneGeraete.SelectedNode.Index;
 
             Class_SQLite myDB = new Class_SQLite();
             myDB.DB_SQLite(Einstellungen1.Verzeichnisse.Datenbanken + "Grunddaten.s3db");
             SQLiteCommand command = new SQLiteCommand(myDB.connectionL);
-            SQLiteDataReader r;
+            SQLiteDataReader r = null;
 
             myTreeNode gewaehltesElement = (myTreeNode)tV_eigeneGeraete.SelectedNode;
             // KnotenArt decides whether the node is a department or a device. Any other value
@@ -89,7 +90,8 @@ namespace PrinterAdmin
                 }
                 catch (Exception ex)
                 {
-                    // Failures are only logged. The connection is still closed below.
+                    // Failures are only logged. The reader is closed here and the connection below.
+                    if (r != null) r.Close();
                     Logfile(Sprache.Fehler + ex.Message, 1, false);
                 }
             }
@@ -496,7 +498,7 @@ namespace PrinterAdmin
                         }
                         // The booking ID is set even when booking failed, so the stock movement
                         // below receives the returned value as it is.
-                        myBuchung.BuchungID = Convert.ToInt16(buchungSQLID);
+                        myBuchung.BuchungID = Convert.ToInt32(buchungSQLID);
 
                         //Warenbewegung
                         Int64 SQLID_Warenbewegung = myDB.Warenbewegung(myBuchung);
@@ -515,7 +517,7 @@ namespace PrinterAdmin
                 myDB.SQLite_Schliessen();
                 // The file name is taken from the current time. The overview lists this directory,
                 // so the new report appears there.
-                string pdfname = "Inventur-" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".pdf";
+                string pdfname = "Inventur-" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".pdf";
                 
                 Class_PDFReport mypdf = new Class_PDFReport();
                 mypdf.Einstellung1 = Einstellungen1;

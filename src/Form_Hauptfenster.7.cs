@@ -246,7 +246,7 @@ namespace PrinterAdmin
 			SQLiteDataReader sqReader = dbcmd.ExecuteReader();
 			while(sqReader.Read())
 			{
-				string WarenbewegungenID = Convert.ToString(sqReader.GetInt16(sqReader.GetOrdinal("WarenbewegungID")));
+				string WarenbewegungenID = Convert.ToString(sqReader.GetInt32(sqReader.GetOrdinal("WarenbewegungID")));
 				DateTime WarenbewegungenDatum = sqReader.GetDateTime(sqReader.GetOrdinal("Datum_angelegt"));
 				DateTime WarenbewegungenUhrzeit = sqReader.GetDateTime(sqReader.GetOrdinal("Uhrzeit_angelegt"));
 				int WarenbewegungenAnzahl = sqReader.GetInt16(sqReader.GetOrdinal("Anzahl"));
@@ -278,7 +278,7 @@ namespace PrinterAdmin
 				this.dgV_Warenbewegung.Rows.Add(new object[] {WarenbewegungenID, WarenbewegungenDatum.ToString("dd.MM.yy"), WarenbewegungenUhrzeit.ToString("HH:mm:ss"), WarenbewegungenVorgang, WarenbewegungenAnzahl,
 				                                GeräteID, GeräteBez, TonerID, TonerBez, WarenbewegungenBuchungstext, WarenbewegungenMitarbeiter});
 			}
-			
+			sqReader.Close();
 			SQLite1.SQLite_Schliessen();
 		}
 		void btn_Warenbewegung_Anzeigen_Click(object sender, EventArgs e)
@@ -329,7 +329,7 @@ namespace PrinterAdmin
 			
 			while(sqReader.Read())
 			{
-				string BuchungenID = Convert.ToString(sqReader.GetInt16(sqReader.GetOrdinal("BuchungenID")));
+				string BuchungenID = Convert.ToString(sqReader.GetInt32(sqReader.GetOrdinal("BuchungenID")));
 				DateTime BuchungenDatum = sqReader.GetDateTime(sqReader.GetOrdinal("Datum_angelegt"));
 				DateTime BuchungenUhrzeit = sqReader.GetDateTime(sqReader.GetOrdinal("Uhrzeit_angelegt"));
 				decimal BuchungenBetragGesamt = sqReader.GetDecimal(sqReader.GetOrdinal("BetragGesamt"));
@@ -383,7 +383,7 @@ namespace PrinterAdmin
 					Kosten[Anzahl].GesamtBetrag = BuchungenBetragGesamt;
 				}
 			}
-			
+			sqReader.Close();
 			SQLite1.SQLite_Schliessen();
 			
 			//Diagramme aktuallisieren

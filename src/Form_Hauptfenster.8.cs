@@ -164,7 +164,7 @@ namespace PrinterAdmin
                             this.tC1_Main.SelectTab("tP1_EinstellungenDrucker");
                             //Finde Drucker und lade ihn
                             int rowid = Finde_Zeile_in_DGV(this.dgV_DruckerModelle, "DruckerModell_SQLID", myNode.PepperTools.DruckerModellinFirma.DruckerModellSQLID, true);
-                            DruckerModell_laden(rowid);
+                            if (rowid >= 0) DruckerModell_laden(rowid);
                             // Returning here keeps the stock tab from replacing the printer
                             // settings just opened.
                             return;
@@ -211,7 +211,7 @@ namespace PrinterAdmin
                     this.tC1_Main.SelectTab("tP1_EinstellungenDrucker");
                     //Finde Drucker und lade ihn
                     int rowid = Finde_Zeile_in_DGV(this.dgV_DruckerModelle, "DruckerModell_SQLID", myNode.PepperTools.DruckerModellinFirma.DruckerModellSQLID, true);
-                    DruckerModell_laden(rowid);
+                    if (rowid >= 0) DruckerModell_laden(rowid);
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace PrinterAdmin
         private int Finde_Zeile_in_DGV(DataGridView dgv, string CellName, string CellValue, bool shallSelectRow)
         {
             //Gib die Zeile der Zelle mit dem angegebenen Inhalt wieder in der DGV
-            int foundrow = 0;
+            int foundrow = -1;
             for (int row = 0; row <= dgv.Rows.Count - 1; row++)
             {
                 // The matching cell must hold a value, because ToString is called on it directly.
@@ -234,8 +234,7 @@ namespace PrinterAdmin
                     return foundrow;
                 }               
             }
-            // An empty grid and a grid with no match both return 0, the same result as a match in
-            // the first row.
+            // An empty grid and a grid with no match both return -1.
             return foundrow;
         }
 

@@ -131,6 +131,10 @@ namespace PrinterAdmin
                 if (i == 0) cB_Geraet.SelectedItem = DDA;
                 i++;
             }
+            SQLSread.Close();
+            // A toner that no printer model takes gets one entry without a device, booked to cost
+            // centre "IT" like a model without devices.
+            if (i == 0) cB_Geraet.SelectedIndex = cB_Geraet.Items.Add(new STRDruckerProAbteilung { TonerID = TMD.SQLID, TonerBild = TMD.Bildname, TonerLagerplatz = TMD.Lagerplatz, HerstellerSQLID = "", HerstellerName = "", DruckerModell = "", GeraeteSQLID = "", GeraeteIPv4 = "", GeraeteNotiz = "", Abteilung = "", Kostenstelle = "IT" });
             SQLite1.SQLite_Schliessen();            
         }
 
@@ -150,7 +154,8 @@ namespace PrinterAdmin
             {
                 using (FileStream fsSource = new FileStream(bildPfad, FileMode.Open, FileAccess.Read))
                 {
-                    pB_Toner.Image = Image.FromStream(fsSource);
+                    // A copy, since an image read from a stream needs that stream for its lifetime.
+                    using (Image bild = Image.FromStream(fsSource)) pB_Toner.Image = new Bitmap(bild);
                 }
             }
             else pB_Toner.Image = null;
@@ -239,12 +244,12 @@ namespace PrinterAdmin
             if (BD.Anzahl > TonerLagerbestand)
             {
                 MessageBox.Show(Sprache.ZuWenigLagerbestand.Replace("[ANZAHL]", TonerLagerbestand.ToString()));
+                SQLite1.SQLite_Schliessen();
             }
             else
             {
-                // With quantity 0 the total is 0 as well, so nothing is booked and the dialog
-                // stays open.
-                if (BD.Anzahl > 0 | BD.BetragGesamt != 0) //nur buchen wenn dies nicht 0 ist
+                // With a quantity of 0 or below nothing is booked and the dialog stays open.
+                if (BD.Anzahl > 0) //nur buchen wenn dies nicht 0 ist
                 {
                     Int64 BuchungenID = SQLite1.Buchen(BD);
                     // A booking id of 0 or less sets the error status, but the stock movement is
@@ -252,9 +257,8 @@ namespace PrinterAdmin
                     if (BuchungenID > 0L) BD.Status = Sprache.Gebucht;
                     else BD.Status = Sprache.Error;
                     // BuchungID is set before Warenbewegung is called, so it is part of the data
-                    // the movement receives. Convert.ToInt16 throws OverflowException for ids
-                    // above 32767.
-                    BD.BuchungID = Convert.ToInt16(BuchungenID);
+                    // the movement receives.
+                    BD.BuchungID = Convert.ToInt32(BuchungenID);
 
                     Int64 Warenbewegung_ID=SQLite1.Warenbewegung(BD);
                     // The booking is linked to its movement only when the movement received an id.

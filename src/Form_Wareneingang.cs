@@ -132,7 +132,7 @@ namespace PrinterAdmin
         {
             string MitarbeiterName = tB_Mitarbeiter.Text.Trim();
 
-            STRLieferanten talsAussteller = (STRLieferanten)cB_Lieferant.SelectedItem;
+            STRLieferanten talsAussteller = (STRLieferanten)(cB_Lieferant.SelectedItem ?? new STRLieferanten { SQLID = "" });
 
             DialogResult dialogresult = DialogResult.Yes;
 
@@ -197,8 +197,7 @@ namespace PrinterAdmin
                             B.Status = Sprache.Error;                            
                         }
 
-                        // Convert.ToInt16 throws if the new booking id exceeds 32767.
-                        B.BuchungID = Convert.ToInt16(BuchungenID);
+                        B.BuchungID = Convert.ToInt32(BuchungenID);
 
                         Int64 WarenbewegungID = cls.Warenbewegung(B);
 

@@ -34,6 +34,17 @@ namespace PrinterAdmin.Tests
         [Fact]
         public void Goods_receipt_raises_stock_and_average_price()
         {
+            // Without any supplier nothing is booked.
+            Arbeitsordner.Sql("UPDATE Lieferanten SET geloescht=1");
+            using (Form_Wareneingang ohneLieferant = new Form_Wareneingang(new[] { "1" }, f.Einstellungen1))
+            {
+                ohneLieferant.Feld<TextBox>("tB_Mitarbeiter").Text = "Meier";
+                ohneLieferant.Klick("btn_WareneingangBuchen_Click");
+            }
+            Assert.Equal(0L, Arbeitsordner.Wert("SELECT COUNT(*) FROM Buchungen"));
+            Arbeitsordner.Sql("UPDATE Lieferanten SET geloescht=0");
+            // Booking ids above 32767.
+            Arbeitsordner.Sql("INSERT INTO Buchungen (BuchungenID, VorgangsArt) VALUES (40000, 'X')");
             Bestand_auswaehlen("T-Schwarz");
             dialoge.Dialog = form =>
             {
@@ -59,12 +70,14 @@ namespace PrinterAdmin.Tests
             // 50.00 over 5 pieces, then 5 pieces at 10.00 net: 100.00 / 10 = 10.00 per piece.
             Assert.Equal(10.0, Convert.ToDouble(Arbeitsordner.Wert("SELECT WertProStueck FROM Toner WHERE TonerID=1")));
             Assert.Equal("E", Arbeitsordner.Wert("SELECT VorgangsArt FROM Warenbewegung"));
-            Assert.Equal(1L, Arbeitsordner.Wert("SELECT LieferantenID FROM Buchungen"));
+            Assert.Equal(1L, Arbeitsordner.Wert("SELECT LieferantenID FROM Buchungen WHERE BuchungenID=40001"));
+            Assert.Equal(1L, Arbeitsordner.Wert("SELECT WarenbewegungID FROM Buchungen WHERE BuchungenID=40001"));
         }
 
         [Fact]
         public void Goods_issue_lowers_stock_and_books_the_cost_centre_and_refuses_short_stock()
         {
+            Arbeitsordner.Sql("INSERT INTO Buchungen (BuchungenID, VorgangsArt) VALUES (40000, 'X')");
             Bestand_auswaehlen("T-Schwarz");
             dialoge.Dialog = form =>
             {
@@ -73,7 +86,9 @@ namespace PrinterAdmin.Tests
                 form.Feld<TextBox>("tB_Anzahl").Text = "6";
                 form.Feld<TextBox>("tB_AusgabeAn").Text = "Schulz";
                 form.Klick("btn_TonerRausgeben_Click");
-                Assert.Equal(0L, Arbeitsordner.Wert("SELECT COUNT(*) FROM Buchungen"));
+                form.Feld<TextBox>("tB_Anzahl").Text = "-2";
+                form.Klick("btn_TonerRausgeben_Click");
+                Assert.Equal(0L, Arbeitsordner.Wert("SELECT COUNT(*) FROM Buchungen WHERE VorgangsArt='A'"));
                 form.Feld<TextBox>("tB_Anzahl").Text = "2";
                 form.Klick("btn_TonerRausgeben_Click");
             };
@@ -82,6 +97,21 @@ namespace PrinterAdmin.Tests
             Assert.Equal("4711", Arbeitsordner.Wert("SELECT Kostenstelle FROM Buchungen WHERE VorgangsArt='A'"));
             Assert.Equal(2L, Arbeitsordner.Wert("SELECT Anzahl FROM Warenbewegung WHERE VorgangsArt='A'"));
             Assert.Contains("Ausgang", Formular.Spalte(f.Feld<DataGridView>("dgV_Warenbewegung"), "Warenbewegung_Vorgang"));
+            Assert.Equal(1L, Arbeitsordner.Wert("SELECT WarenbewegungID FROM Buchungen WHERE BuchungenID=40001"));
+            Assert.Contains("40001", Formular.Spalte(f.Feld<DataGridView>("dgV_Buchungen"), "dataGridViewTextBoxColumn2"));
+
+            // A toner that no printer model takes goes to cost centre IT, not to the device shown before.
+            Arbeitsordner.Sql("INSERT INTO Toner (TonerID, Toner, Lagerbestand) VALUES (3, 'T-Gelb', 4)");
+            using (Form_Warenausgang ausgabe = new Form_Warenausgang(f.Einstellungen1, 1))
+            {
+                ComboBox toner = ausgabe.Feld<ComboBox>("cB_Toner");
+                toner.SelectedItem = toner.Items.Cast<TonerModellDaten>().First(t => t.Name == "T-Gelb");
+                Assert.Equal("", ausgabe.Feld<Label>("labelAbteilung").Text);
+                ausgabe.Feld<TextBox>("tB_AusgabeAn").Text = "Schulz";
+                ausgabe.Klick("btn_TonerRausgeben_Click");
+            }
+            Assert.Equal(3L, Arbeitsordner.Wert("SELECT Lagerbestand FROM Toner WHERE TonerID=3"));
+            Assert.Equal("IT", Arbeitsordner.Wert("SELECT Kostenstelle FROM Buchungen WHERE TonerID=3"));
         }
 
         [Fact]
@@ -114,6 +144,7 @@ namespace PrinterAdmin.Tests
         [Fact]
         public void Stocktake_books_the_difference_and_writes_the_report()
         {
+            Arbeitsordner.Sql("INSERT INTO Buchungen (BuchungenID, VorgangsArt) VALUES (40000, 'X')");
             f.Klick("btn_Inventur_Start_Click");
             DataGridView inventur = f.Feld<DataGridView>("dgV_Inventur");
             int zeile = Formular.Spalte(inventur, "InventurToner_Toner").IndexOf("T-Schwarz");
@@ -131,7 +162,7 @@ namespace PrinterAdmin.Tests
             Assert.Equal(3L, Arbeitsordner.Wert("SELECT Lagerbestand FROM Toner WHERE TonerID=1"));
             Assert.Equal(2L, Arbeitsordner.Wert("SELECT Lagerbestand FROM Toner WHERE TonerID=2"));
             Assert.Equal("I", Arbeitsordner.Wert("SELECT VorgangsArt FROM Warenbewegung"));
-            Assert.NotEqual(0L, Arbeitsordner.Wert("SELECT WarenbewegungID FROM Buchungen"));
+            Assert.Equal(1L, Arbeitsordner.Wert("SELECT WarenbewegungID FROM Buchungen WHERE BuchungenID=40001"));
             string pdf = Directory.GetFiles("Inventuren").Single();
             var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
             string text = pdftotext.StandardOutput.ReadToEnd();
@@ -180,7 +211,7 @@ namespace PrinterAdmin.Tests
             Assert.Contains(";Ausgabe;4711;", zeilen[1]);
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Alle(Control c)
+        internal static System.Collections.Generic.IEnumerable<Control> Alle(Control c)
         {
             foreach (Control k in c.Controls)
             {

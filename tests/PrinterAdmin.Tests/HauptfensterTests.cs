@@ -195,6 +195,23 @@ namespace PrinterAdmin.Tests
             f.Rufe("Notizen_laden", "1");
             Assert.Equal(new[] { "Rabatt ab 10 Stück" }, Formular.Spalte(f.Feld<DataGridView>("dgV_Notizen"), "Notiz_Notiz"));
 
+            // Picking a file that is no picture keeps the stored logo through the next save.
+            Arbeitsordner.Sql("UPDATE Lieferanten SET Logo='l.png' WHERE LieferantenID=1");
+            File.Copy("Grafik/Icons/yes.png", "Grafik/Lieferant/l.png");
+            f.Rufe("Lieferant_editieren", "1");
+            string keinBild = Path.Combine(ordner.Pfad, "kein.jpg");
+            File.WriteAllText(keinBild, "kein Bild");
+            dialoge.Dialog = form =>
+            {
+                Control[] felder = DialogTests.Alle(form).ToArray();
+                felder.OfType<ComboBox>().ElementAt(1).Text = keinBild;
+                felder.OfType<Button>().First(b => b.DialogResult == DialogResult.None && b.Text == "Open").PerformClick();
+            };
+            f.Klick("btn_Lieferant_BildSuchen_Click");
+            f.Klick("btn_Lieferant_Speichern_Click");
+            Assert.Equal("l.png", Arbeitsordner.Wert("SELECT Logo FROM Lieferanten WHERE LieferantenID=1"));
+            Assert.True(File.Exists("Grafik/Lieferant/l.png"));
+
             f.Feld<TextBox>("tB_LieferantenSuche_Ansprechpartner").Text = "Berger";
             f.Klick("btn_LieferantenSuche_Click");
             Assert.Equal(new[] { "Toner GmbH" }, liste.Items.Cast<object>().Select(x => x.ToString()));
@@ -219,6 +236,10 @@ namespace PrinterAdmin.Tests
             TreeNode abteilung = baum.Nodes[0].Nodes[0];
             Assert.Equal("Einkauf (KST: 4711)", abteilung.Text);
             Assert.Equal(2, abteilung.Nodes.Count);
+            // New and edit with no node selected do nothing.
+            baum.SelectedNode = null;
+            f.Klick("tSeigeneGeraete_Anlegen_Click");
+            f.Klick("tSeigeneGeraete_Editieren_Click");
 
             // A new device under the department.
             baum.SelectedNode = abteilung;
@@ -306,6 +327,12 @@ namespace PrinterAdmin.Tests
             ip.Rows[zeile].Cells[1].Value = "10.0.0.300";
             f.Rufe("dGV_Einstellungen_IPRanges_CellEndEdit", null, new DataGridViewCellEventArgs(1, zeile));
             Assert.Equal("", ip.Rows[zeile].Cells[1].Value);
+            // A cell left empty, then an invalid end while the start is empty.
+            zeile = ip.Rows.Add();
+            f.Rufe("dGV_Einstellungen_IPRanges_CellEndEdit", null, new DataGridViewCellEventArgs(1, zeile));
+            ip.Rows[zeile].Cells[2].Value = "10.0.0";
+            f.Rufe("dGV_Einstellungen_IPRanges_CellEndEdit", null, new DataGridViewCellEventArgs(2, zeile));
+            Assert.Equal("", ip.Rows[zeile].Cells[2].Value);
         }
 
         [Fact]

@@ -86,6 +86,7 @@ namespace PrinterAdmin.Tests
         private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
         public readonly Queue<DialogResult> Antworten = new Queue<DialogResult>();
         public Action<Form> Dialog;
+        private Exception fehler;
 
         public Dialoge()
         {
@@ -108,7 +109,8 @@ namespace PrinterAdmin.Tests
                 {
                     f.Tag = "bearbeitet";
                     Form dialog = f;
-                    f.BeginInvoke(new Action(() => Dialog(dialog)));
+                    // A failure inside the dialog closes it and fails the test instead of hanging it.
+                    f.BeginInvoke(new Action(() => { try { Dialog(dialog); } catch (Exception x) { fehler = x; dialog.Close(); } }));
                 }
             }
         }
@@ -116,6 +118,7 @@ namespace PrinterAdmin.Tests
         public void Dispose()
         {
             timer.Stop();
+            if (fehler != null) throw new Exception("Im Dialog", fehler);
         }
     }
 
