@@ -186,7 +186,7 @@ namespace PrinterAdmin
             }
             #endregion
 
-            #region FenstergroŸen
+            #region Fenstergrößen
             Einstellungen1.Bildanzeigen_breite = 800;
             Einstellungen1.Bildanzeigen_hoehe = 600;
             #endregion
@@ -265,8 +265,8 @@ namespace PrinterAdmin
         /// <summary>
         /// Status in die Statusleiste schreiben 
         /// </summary>
-        /// <param name="Text">zusŠtzlicher Text</param>
-        /// <param name="col">0 = Farbe grŸn 1 = Farbe rot</param>
+        /// <param name="Text">zusätzlicher Text</param>
+        /// <param name="mycol">0 = Farbe grün 1 = Farbe rot</param>
         public void status_set(string Text, int mycol = 0)
         {
             // All exceptions are swallowed, so a failing status update never interrupts the
@@ -458,7 +458,7 @@ namespace PrinterAdmin
         // Minimieren in die Tray
         //                                    
         //*************************************
-        #region fŸr Minimierung in Tray
+        #region für Minimierung in Tray
 
         private void Form_Hauptfenster_Resize(object sender, EventArgs e)
         {
@@ -487,10 +487,10 @@ namespace PrinterAdmin
 
         //*************************************
         //                                    
-        // Einstellungen fŸr IP - Ranges
+        // Einstellungen für IP - Ranges
         //                                    
         //*************************************
-        #region Einstellungen fŸr IP - Ranges
+        #region Einstellungen für IP - Ranges
         private void dGV_Einstellungen_IPRanges_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             string neuerWert;
@@ -560,10 +560,10 @@ namespace PrinterAdmin
 
         //*************************************
         //                                    
-        // Einstellungen fŸr Bildanzeigegrš§e
+        // Einstellungen für Bildanzeigegröße
         //                                    
         //*************************************
-        #region Bildanzeigegr§e
+        #region Bildanzeigegröße
 
         public void Bild_gross_anzeigen(Image meinBild)
         {
@@ -723,8 +723,8 @@ namespace PrinterAdmin
         {
             if (dgV_Hersteller.SelectedRows.Count > 0)
             {
-                // 1. Schaue nach, ob der Hersteller mit keinem Modell in der Datenbank verknŸpft ist. Wenn, ja, dann mache einen Hinweis
-                // 2. LŸsche den Hersteller dann aus der Datenbank
+                // 1. Schaue nach, ob der Hersteller mit keinem Modell in der Datenbank verknüpft ist. Wenn, ja, dann mache einen Hinweis
+                // 2. Lösche den Hersteller dann aus der Datenbank
                 string ID = dgV_Hersteller.Rows[selectedrow].Cells["Hersteller_SQLID"].Value.ToString().Trim();
                 if (ID.Length > 0)
                 {
@@ -828,7 +828,7 @@ namespace PrinterAdmin
         //                                    
         //*************************************
         #region Events Tab DruckerModell
-        // 2. Tab Druckermodelle anlegen / bearbeiten / anzeigen / lšschen
+        // 2. Tab Druckermodelle anlegen / bearbeiten / anzeigen / löschen
         #region Druckermodell
 
         private void tsB_DruckerModelleNeu_Click(object sender, EventArgs e)
@@ -880,8 +880,8 @@ namespace PrinterAdmin
         {
             if (dgV_DruckerModelle.SelectedRows.Count > 0)
             {
-                // 1. Lšsche Drucker
-                // 2. Lšsche alle TonerZuDrucker - EintrŠge
+                // 1. Lösche Drucker
+                // 2. Lösche alle TonerZuDrucker - Einträge
                 // einlesen aller Modelle die in Geraeten zugeordnet sind
                 string ID = dgV_DruckerModelle.Rows[selectedrow].Cells["DruckerModell_SQLID"].Value.ToString().Trim();
                 if (ID.Length > 0)
@@ -919,7 +919,7 @@ namespace PrinterAdmin
                             string Druckerstring;
                             Druckerstring = dgV_DruckerModelle.Rows[selectedrow].Cells["DruckerModell_Modell"].Value.ToString().Trim();
                             Logfile(Sprache.DruckerModell_geloescht.Replace("[MODELL]", Druckerstring), 0, true);
-                            // Daten im Grid lšschen
+                            // Daten im Grid löschen
                             dgV_DruckerModelle.Rows.RemoveAt(selectedrow);
                         }
                         else

@@ -5,22 +5,8 @@ namespace PrinterAdmin
     public partial class Form_Hauptfenster : Form
     {
              
-        /// <summary>
-        /// Created by a field initializer, so every Form_Hauptfenster gets its own Class_Lizenz
-        /// instance, and that instance exists before any constructor body of this form runs.
-        /// </summary>
         private Class_Lizenz Lizenz = new Class_Lizenz();
-        /// <summary>
-        /// Has no initializer, so it stays null until something assigns it. Accessing a member
-        /// before then throws a NullReferenceException. Because the field is public, any code
-        /// holding the form can read it or replace it.
-        /// </summary>
         public Einstellungen Einstellungen1;
-
-        /// <summary>
-        /// Also has no initializer and is public, so it starts as null and any holder of the form
-        /// can overwrite it.
-        /// </summary>
         public myTreeNode GeraetSpeichern_AbteilungsNode;
 
 
@@ -71,10 +57,6 @@ namespace PrinterAdmin
         private ContextMenuStrip contextMenuStripHersteller;
         private ToolStripMenuItem neuenEintragAnlegenToolStripMenuItem;
         private ToolStripMenuItem eintragEditierenToolStripMenuItem;
-        /// <summary>
-        /// C# allows umlauts in identifiers. The file must keep an encoding that preserves them, or
-        /// this name and the others with umlauts no longer match their uses.
-        /// </summary>
         private ToolStripMenuItem eintragLöschenToolStripMenuItem;
         private ToolStrip tSDruckerModelle;
         private ToolStripButton tsB_DruckerModelleNeu;
@@ -99,10 +81,6 @@ namespace PrinterAdmin
         private PictureBox pB_DruckerModelle_Bild;
         private Label label8;
         private ContextMenuStrip contextMenuStripDruckerModelle;
-        /// <summary>
-        /// The numeric suffix keeps this name apart from the field two lines up with the same base
-        /// name. Field names must be unique across every part of the partial class.
-        /// </summary>
         private ToolStripMenuItem neuenEintragAnlegenToolStripMenuItem1;
         private ToolStripMenuItem eintragEditierenToolStripMenuItem1;
         private ToolStripMenuItem eintragLöschenToolStripMenuItem1;
@@ -274,10 +252,6 @@ namespace PrinterAdmin
         private Label label47;
         private TabControl tabControl1;
         private TabPage tPST_Hersteller;
-        /// <summary>
-        /// No using directive covers System.Windows.Forms.DataVisualization.Charting, so chart
-        /// fields need the full type name. The project must reference that assembly to compile.
-        /// </summary>
         private System.Windows.Forms.DataVisualization.Charting.Chart chartDruckerAnzahlproHersteller;
         private TabPage tPST_Kostenstellen;
         private Label label48;
