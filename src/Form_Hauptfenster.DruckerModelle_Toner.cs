@@ -13,7 +13,7 @@ namespace PrinterAdmin
     public partial class Form_Hauptfenster : Form
     {
         #region Druckermodelle
-        private void DruckereModell_Hinzufuegen()
+        private void DruckerModell_Hinzufuegen()
         {
             this.DruckerModelle_Felderleeren();
             this.groupBoxDruckerModelleEditieren.Enabled = true;
@@ -27,7 +27,7 @@ namespace PrinterAdmin
         private void btn_DruckerModelle_Abbrechen_Click(object sender, EventArgs e)
         {
             this.DruckerModelle_Felderleeren();
-            this.DruckerModelle_AlleTonnerBoxenLeeren();
+            this.DruckerModelle_AlleTonerBoxenLeeren();
             this.groupBoxDruckerModelleEditieren.Enabled = false;
         }
 
@@ -88,7 +88,7 @@ namespace PrinterAdmin
             sqls.SQLite_Schliessen();
         }
 
-        private void DruckerModelle_AlleTonnerBoxenLeeren()
+        private void DruckerModelle_AlleTonerBoxenLeeren()
         {
             this.lB_DruckerModelle_zugehoerigeToner.Items.Clear();
             this.lB_DruckerModelle_AlleToner.Items.Clear();
@@ -368,7 +368,7 @@ namespace PrinterAdmin
                         // The editor is reset only on success. After a failed save the entered
                         // values remain for correction.
                         this.groupBoxDruckerModelleEditieren.Enabled = false;
-                        this.DruckerModelle_AlleTonnerBoxenLeeren();
+                        this.DruckerModelle_AlleTonerBoxenLeeren();
                         this.DruckerModelle_Felderleeren();
                     }
                 }
@@ -587,7 +587,7 @@ namespace PrinterAdmin
             // Saving a toner resets the printer-model editor, so its toner lists do not keep
             // entries loaded before this change.
             this.DruckerModelle_Felderleeren();
-            this.DruckerModelle_AlleTonnerBoxenLeeren();
+            this.DruckerModelle_AlleTonerBoxenLeeren();
             this.groupBoxDruckerModelleEditieren.Enabled = false;
             var Toner = new TonerModellDaten();
             Toner.SQLID = this.tB_Toner_SQLID.Text.Trim();

@@ -803,9 +803,9 @@ namespace PrinterAdmin
                 // Fields are filled only after the reader and the connection are closed.
                 Hersteller_anzeigen(Daten);
                 groupBoxHerstellerEditieren.Enabled = true;
-                String Vorgang;
-                Vorgang = dgV_Hersteller.Rows[selectedrow].Cells["Hersteller_Hersteller"].Value.ToString().Trim();
-                Logfile(Sprache.Hersteller_geladen.Replace("[HERSTELLER]", Vorgang), 0, false);
+                String Herstellerstring;
+                Herstellerstring = dgV_Hersteller.Rows[selectedrow].Cells["Hersteller_Hersteller"].Value.ToString().Trim();
+                Logfile(Sprache.Hersteller_geladen.Replace("[HERSTELLER]", Herstellerstring), 0, false);
             }
         }
 
@@ -834,7 +834,7 @@ namespace PrinterAdmin
         private void tsB_DruckerModelleNeu_Click(object sender, EventArgs e)
         {
             // Toolbar and context menu share these helpers for printer models as well.
-            DruckereModell_Hinzufuegen();
+            DruckerModell_Hinzufuegen();
         }
 
         private void tsB_DruckerModelleAendern_Click(object sender, EventArgs e)
@@ -856,7 +856,7 @@ namespace PrinterAdmin
 
         private void neuenEintragAnlegenToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            DruckereModell_Hinzufuegen();
+            DruckerModell_Hinzufuegen();
         }
 
         private void eintragEditierenToolStripMenuItem1_Click(object sender, EventArgs e)

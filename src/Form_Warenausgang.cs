@@ -71,13 +71,13 @@ namespace PrinterAdmin
         {
             string TypName = "";
             //diese die einzelnen TonerTypen durch und leg den Namen zum zug.
-            string[] w = Sprache.TonerTyp.Split(';');
-            foreach (string y in w)
+            string[] typen = Sprache.TonerTyp.Split(';');
+            foreach (string typ in typen)
             {
-                if (y.Contains('='))
+                if (typ.Contains('='))
                 {
-                    string[] z = y.Split('=');
-                    if (z[0].ToString() == Convert.ToString(TypID)) TypName = z[1].ToString();
+                    string[] daten = typ.Split('=');
+                    if (daten[0].ToString() == Convert.ToString(TypID)) TypName = daten[1].ToString();
                 }
             }
             return TypName;

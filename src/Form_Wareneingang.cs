@@ -114,8 +114,8 @@ namespace PrinterAdmin
             {
                 if (eintrag.Contains('='))
                 {
-                    string[] f = eintrag.Split('=');
-                    if (f[0].ToString() == Convert.ToString(TypID)) tonertyp = f[1].ToString();
+                    string[] daten = eintrag.Split('=');
+                    if (daten[0].ToString() == Convert.ToString(TypID)) tonertyp = daten[1].ToString();
                 }
             }
 
