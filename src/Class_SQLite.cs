@@ -60,7 +60,7 @@ namespace PrinterAdmin
         /// </summary>
         public void Wert_speichern(String var, String val, String SetS)
         {
-            if (var.Length > 0 & Convert.ToInt32(SetS.Length) > 0)
+            if (var.Length > 0 & SetS.Length > 0)
             {
                 SQLiteCommand CMD = new SQLiteCommand(connectionL);
                 SQLiteDataReader DReader;
@@ -98,7 +98,7 @@ namespace PrinterAdmin
         {
             String erg = "";
 
-            if (var != null && var.Length > 0 & Convert.ToInt32(SetS.Length) > 0)
+            if (var != null && var.Length > 0 & SetS.Length > 0)
             {
                 // Any exception in here is swallowed. The result is then whatever erg held, "" if
                 // the read itself failed.

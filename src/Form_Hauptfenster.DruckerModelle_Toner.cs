@@ -74,7 +74,7 @@ namespace PrinterAdmin
                 // The probe carries only the SQLID; whether a toner counts as assigned depends on
                 // how TonerModellDaten compares two instances. Each toner row lands in exactly one
                 // of the two lists, never both.
-                if (vorhandeneToner != null && Enumerable.Contains(vorhandeneToner, tmp))
+                if (vorhandeneToner != null && vorhandeneToner.Contains(tmp))
                 {
                     this.lB_DruckerModelle_zugehoerigeToner.Items.Add(dt);
                 }
@@ -163,7 +163,7 @@ namespace PrinterAdmin
             // Emptied first, so a model without a picture keeps no name from the previous one.
             this.tB_DruckerModelle_Bildname.Text = "";
             this.tB_DruckerModelle_BildnameAlt.Text = "";
-            if (DruckerModell.Bildname is object & DruckerModell.Bildname.Length > 0 && File.Exists(this.Einstellungen1.Verzeichnisse.Grafik_Drucker + DruckerModell.Bildname))
+            if (DruckerModell.Bildname != null && DruckerModell.Bildname.Length > 0 && File.Exists(this.Einstellungen1.Verzeichnisse.Grafik_Drucker + DruckerModell.Bildname))
             {
                 this.tB_DruckerModelle_Bildname.Text = DruckerModell.Bildname;
                 // The old name is kept so saving can tell whether the picture changed and which
@@ -193,12 +193,12 @@ namespace PrinterAdmin
             string[] typen = Sprache.DruckerTyp.Split(';');
             foreach (string typ in typen)
             {
-                if (Enumerable.Contains(typ, "="[0]))
+                if (typ.Contains('='))
                 {
-                    string[] daten = typ.Split("="[0]);
+                    string[] daten = typ.Split('=');
                     var box = new STRDruckerTypen();
-                    box.ID = daten[0].ToString();
-                    box.Name = daten[1].ToString();
+                    box.ID = daten[0];
+                    box.Name = daten[1];
                     this.cB_DruckerModelle_Typ.Items.Add(box);
                     // The first valid entry is preselected so the combobox never starts empty.
                     if (i == 1)
@@ -218,11 +218,11 @@ namespace PrinterAdmin
             string[] typen = Sprache.DruckerTyp.Split(';');
             foreach (string typ in typen)
             {
-                if (Enumerable.Contains(typ, "="[0]))
+                if (typ.Contains('='))
                 {
-                    string[] daten = typ.Split("="[0]);
-                    if (daten[0].ToString() == Convert.ToString(TypID))
-                        name = daten[1].ToString();
+                    string[] daten = typ.Split('=');
+                    if (daten[0] == Convert.ToString(TypID))
+                        name = daten[1];
                 }
             }
 
@@ -276,15 +276,9 @@ namespace PrinterAdmin
                     // only when the entry is saved, so cancelling leaves the stored picture
                     // untouched.
                     File.Copy(sFileName, dateiname2);
-                    var stream = new FileStream(dateiname2, FileMode.Open, FileAccess.Read);
-                    try
+                    using (var stream = new FileStream(dateiname2, FileMode.Open, FileAccess.Read))
                     {
                         this.pB_DruckerModelle_Bild.Image = Image.FromStream(stream);
-                    }
-                    finally
-                    {
-                        if (stream is object)
-                            ((IDisposable)stream).Dispose();
                     }
 
                     this.pB_DruckerModelle_Bild.SizeMode = PictureBoxSizeMode.Zoom;
@@ -528,7 +522,7 @@ namespace PrinterAdmin
             this.pB_Toner.Image = null;
             this.tB_Toner_Bildname.Text = "";
             this.tB_Toner_BildnameAlt.Text = "";
-            if (TonerModell.Bildname is object & TonerModell.Bildname.Length > 0 && File.Exists(this.Einstellungen1.Verzeichnisse.Grafik_Toner + TonerModell.Bildname))
+            if (TonerModell.Bildname != null && TonerModell.Bildname.Length > 0 && File.Exists(this.Einstellungen1.Verzeichnisse.Grafik_Toner + TonerModell.Bildname))
             {
                 this.tB_Toner_Bildname.Text = TonerModell.Bildname;
                 this.tB_Toner_BildnameAlt.Text = TonerModell.Bildname;

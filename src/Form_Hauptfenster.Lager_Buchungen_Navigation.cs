@@ -165,7 +165,7 @@ namespace PrinterAdmin
 			if (dgV_TonerBestand.SelectedRows.Count > 0)
 			{
 				//mehrere Toner buchen
-				int anzahl = Convert.ToInt16(dgV_TonerBestand.SelectedRows.Count);
+				int anzahl = dgV_TonerBestand.SelectedRows.Count;
 				string[] SQLIDs = new string[anzahl];
 				int z = 0;
 				// Collects the IDs of all selected rows, so one receipt can cover several toners.
@@ -406,8 +406,8 @@ namespace PrinterAdmin
 					dgV_Kostenstellen.Rows.Add(new object[] {ks.Kostenstelle, ks.GesamtBetrag});
 					// The charts get the total rounded to two places, while the table above gets
 					// the unrounded sum.
-					chartKostenstellen.Series["Kostenstellen"].Points.AddXY(ks.Kostenstelle, new object[1]{Math.Round(ks.GesamtBetrag,2)});
-					chartKostenstellen2.Series["Kostenstellen"].Points.AddXY(ks.Kostenstelle, new object[1]{Math.Round(ks.GesamtBetrag,2)});
+					chartKostenstellen.Series["Kostenstellen"].Points.AddXY(ks.Kostenstelle, Math.Round(ks.GesamtBetrag,2));
+					chartKostenstellen2.Series["Kostenstellen"].Points.AddXY(ks.Kostenstelle, Math.Round(ks.GesamtBetrag,2));
 				}
 			}
 		}

@@ -109,8 +109,7 @@ namespace PrinterAdmin
                     tB_Lizenz_GueltigBis.Text = Sprache.NichtGueltig;
                     labelLizenzAnzahlTage.Text = "0 " + Sprache.Tage;
                 }
-            string assemblyVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
-            tB_LizenzSoftwareVersion.Text = assemblyVersion;
+            tB_LizenzSoftwareVersion.Text = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
         }
 
         /// <summary>
@@ -437,16 +436,8 @@ namespace PrinterAdmin
 
             // The goods movement list starts 28 days back and the booking list one year back; both
             // from-dates are set before the two list loads that follow.
-            DateTime Datendatum;
-            Datendatum = DateTime.Now;
-            Datendatum = Datendatum.AddDays(-28);
-            dtP_Warenbewegung_von.Value = Datendatum;
-
-            
-
-            Datendatum = DateTime.Now;
-            Datendatum = Datendatum.AddYears(-1);
-            dtP_Buchhaltung_von.Value = Datendatum;
+            dtP_Warenbewegung_von.Value = DateTime.Now.AddDays(-28);
+            dtP_Buchhaltung_von.Value = DateTime.Now.AddYears(-1);
 
             Warenbewegungen_Anzeigen();
             Buchungen_anzeigen();
@@ -499,7 +490,7 @@ namespace PrinterAdmin
             if (neuerWert.Length > 0)
             {
 
-                if (Class_Tools.IstIPAdresse((string)neuerWert) == false)
+                if (Class_Tools.IstIPAdresse(neuerWert) == false)
                 {
                     // An invalid start address is cleared; an invalid value in any other column is
                     // replaced by the start address, which turns the row into a single-address
@@ -538,23 +529,17 @@ namespace PrinterAdmin
 
         public int ToInteger(IPAddress IP)
         {
-            int result = 0;
             byte[] IPAdress = IP.GetAddressBytes();
-
-            result = IPAdress[0] << 24 | IPAdress[1] << 16 | IPAdress[2] << 8 | IPAdress[3];
-
-            return result;
+            return IPAdress[0] << 24 | IPAdress[1] << 16 | IPAdress[2] << 8 | IPAdress[3];
         }
 
         public int Compare(IPAddress IP1, IPAddress IP2)
         {
-            int fCompare = 0;
             long fIP1ToInt = (uint)ToInteger(IP1);
             long fIP2ToInt = (uint)ToInteger(IP2);
             // Int64.CompareTo returns 1 when the first address is higher, which the caller tests
             // for.
-            fCompare = fIP1ToInt.CompareTo(fIP2ToInt);
-            return fCompare;
+            return fIP1ToInt.CompareTo(fIP2ToInt);
         }//compare
         #endregion
 
@@ -753,8 +738,7 @@ namespace PrinterAdmin
                             Command.ExecuteNonQuery();
                             Connection.SQLite_Schliessen();
 
-                            string Herstellerstring;
-                            Herstellerstring = dgV_Hersteller.Rows[selectedrow].Cells["Hersteller_Hersteller"].Value.ToString().Trim();
+                            string Herstellerstring = dgV_Hersteller.Rows[selectedrow].Cells["Hersteller_Hersteller"].Value.ToString().Trim();
                             Logfile(Sprache.Hersteller_geloescht.Replace("[HERSTELLER]", Herstellerstring), 0, true);
                             // The grid row is removed directly instead of reloading the list from
                             // the database.
@@ -803,8 +787,7 @@ namespace PrinterAdmin
                 // Fields are filled only after the reader and the connection are closed.
                 Hersteller_anzeigen(Daten);
                 groupBoxHerstellerEditieren.Enabled = true;
-                String Herstellerstring;
-                Herstellerstring = dgV_Hersteller.Rows[selectedrow].Cells["Hersteller_Hersteller"].Value.ToString().Trim();
+                String Herstellerstring = dgV_Hersteller.Rows[selectedrow].Cells["Hersteller_Hersteller"].Value.ToString().Trim();
                 Logfile(Sprache.Hersteller_geladen.Replace("[HERSTELLER]", Herstellerstring), 0, false);
             }
         }

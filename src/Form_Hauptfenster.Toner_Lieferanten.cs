@@ -35,9 +35,9 @@ namespace PrinterAdmin
                     // Only the parts before and after the first '=' are used. With "a=X=Y" the
                     // name is "X".
                     string[] strTmpArr = strTmp1.Split('=');
-                    STRTonerFarben Farben = default(STRTonerFarben);
-                    Farben.ID = strTmpArr[0].ToString();
-                    Farben.Name = strTmpArr[1].ToString();
+                    STRTonerFarben Farben = new STRTonerFarben();
+                    Farben.ID = strTmpArr[0];
+                    Farben.Name = strTmpArr[1];
                     cB_Toner_Farbe.Items.Add(Farben);
                     // The first entry that contains '=' becomes the default selection. iStandardID
                     // only serves to detect that first entry. Entries without '=' are skipped.
@@ -58,9 +58,9 @@ namespace PrinterAdmin
                 if (strTmp1.Contains('='))
                 {
                     string[] strTmpArr = strTmp1.Split('=');
-                    STRTonerTypen TonerTyp = default(STRTonerTypen);
-                    TonerTyp.ID = strTmpArr[0].ToString();
-                    TonerTyp.Name = strTmpArr[1].ToString();
+                    STRTonerTypen TonerTyp = new STRTonerTypen();
+                    TonerTyp.ID = strTmpArr[0];
+                    TonerTyp.Name = strTmpArr[1];
                     cB_Toner_Typ.Items.Add(TonerTyp);
                     if (iStandardID == 1) cB_Toner_Typ.SelectedItem = TonerTyp;
                     iStandardID++;
@@ -150,8 +150,8 @@ namespace PrinterAdmin
                     string[] strTmpArr = strTmp1.Split('=');
                     // The loop does not stop at a match, so if an ID appears twice the last entry
                     // wins. An ID with no entry gives "".
-                    if (strTmpArr[0].ToString() == Convert.ToString(TypID))
-                        strRueckgabe = strTmpArr[1].ToString();
+                    if (strTmpArr[0] == Convert.ToString(TypID))
+                        strRueckgabe = strTmpArr[1];
                 }
             }
             return strRueckgabe;
@@ -217,7 +217,7 @@ namespace PrinterAdmin
 
             // The leading "show all" entry has an empty ID. Real IDs are numbers and never equal
             // "", so with the default argument this entry stays selected.
-            STRDruckerTypen DruckerTyp = default(STRDruckerTypen);
+            STRDruckerTypen DruckerTyp = new STRDruckerTypen();
             DruckerTyp.ID = "";
             DruckerTyp.Name = Sprache.AlleAnzeigen;
             cB_Lagerbestand_Druckermodell.Items.Add(DruckerTyp);
@@ -225,7 +225,7 @@ namespace PrinterAdmin
 
             while (dr.Read())
             {
-                DruckerTyp = default(STRDruckerTypen);
+                DruckerTyp = new STRDruckerTypen();
                 DruckerTyp.ID = dr.GetInt32(dr.GetOrdinal("DruckerModellID")).ToString();
                 DruckerTyp.Name = dr.GetString(dr.GetOrdinal("Name")) + " " + dr.GetString(dr.GetOrdinal("Modell"));
 
@@ -307,7 +307,7 @@ namespace PrinterAdmin
 
         private void btn_Lieferant_Speichern_Click(object sender, System.EventArgs e)
         {
-            STRLieferanten Lieferant = default(STRLieferanten);
+            STRLieferanten Lieferant = new STRLieferanten();
             Lieferant.SQLID = tB_Lieferant_SQLID.Text;
             Lieferant.Firma = tB_Lieferant_Firma.Text.Trim();
             Lieferant.Strasse = tB_Lieferant_Strasse.Text.Trim();
@@ -461,7 +461,7 @@ namespace PrinterAdmin
             SQLiteDataReader dr = sqlCommand.ExecuteReader();
             while (dr.Read())
             {
-                STRLieferanten Lieferanten = default(STRLieferanten);
+                STRLieferanten Lieferanten = new STRLieferanten();
                 Lieferanten.SQLID = Convert.ToString(dr.GetInt16(dr.GetOrdinal("LieferantenID")));
                 Lieferanten.Firma = dr.GetString(dr.GetOrdinal("Firma"));
                 Lieferanten.Strasse = dr.GetString(dr.GetOrdinal("Strasse"));

@@ -77,7 +77,7 @@ namespace PrinterAdmin
                 if (typ.Contains('='))
                 {
                     string[] daten = typ.Split('=');
-                    if (daten[0].ToString() == Convert.ToString(TypID)) TypName = daten[1].ToString();
+                    if (daten[0] == Convert.ToString(TypID)) TypName = daten[1];
                 }
             }
             return TypName;

@@ -115,7 +115,7 @@ namespace PrinterAdmin
                 if (eintrag.Contains('='))
                 {
                     string[] daten = eintrag.Split('=');
-                    if (daten[0].ToString() == Convert.ToString(TypID)) tonertyp = daten[1].ToString();
+                    if (daten[0] == Convert.ToString(TypID)) tonertyp = daten[1];
                 }
             }
 
