@@ -485,7 +485,6 @@ namespace PrinterAdmin
         private void dGV_Einstellungen_IPRanges_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             string neuerWert;
-            // Column 1 holds the start address and column 2 the end address of a range.
             neuerWert = Convert.ToString(dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[e.ColumnIndex].Value).Trim();
             if (neuerWert.Length > 0)
             {
@@ -495,31 +494,31 @@ namespace PrinterAdmin
                     // An invalid start address is cleared; an invalid value in any other column is
                     // replaced by the start address, which turns the row into a single-address
                     // range.
-                    if (e.ColumnIndex == 1)
+                    if (e.ColumnIndex == this.IPvon.Index)
                     {
                         dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "";
                     }
                     else
                     {
-                        dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Convert.ToString(dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[1].Value);
+                        dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Convert.ToString(dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[this.IPvon.Index].Value);
                     }
                     Logfile("Der Wert ist keine gültige IP v4 Adresse.", 1, false);
                 }
                 else
                 {
                     // The order check runs only once both address cells hold a value.
-                    if (dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[1].Value != null && dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[2].Value != null)
+                    if (dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[this.IPvon.Index].Value != null && dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[this.IPbis.Index].Value != null)
                     {
                         string IPvon;
                         string IPbis;
-                        IPvon = dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[1].Value.ToString().Trim();
-                        IPbis = dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[2].Value.ToString().Trim();
+                        IPvon = dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[this.IPvon.Index].Value.ToString().Trim();
+                        IPbis = dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[this.IPbis.Index].Value.ToString().Trim();
                         if (Class_Tools.IstIPAdresse(IPvon) && Class_Tools.IstIPAdresse(IPbis))
                         {
                             if (Compare(IPAddress.Parse(IPvon), IPAddress.Parse(IPbis)) == 1)
                             {
-                                dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[1].Value = IPbis;
-                                dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[2].Value = IPvon;
+                                dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[this.IPvon.Index].Value = IPbis;
+                                dGV_Einstellungen_IPRanges.Rows[e.RowIndex].Cells[this.IPbis.Index].Value = IPvon;
                             }
                         }
                     }

@@ -229,9 +229,7 @@ namespace PrinterAdmin
 
             if (z >= 0)
             {
-                // Indices 4, 5 and 6 are WE_Geliefert, WE_RENetto and WE_REBrutto in the
-                // designer's column order, so reordering the columns breaks these checks.
-                if (e.ColumnIndex == 4)     // Gelieferte Anzahl
+                if (e.ColumnIndex == WE_Geliefert.Index)     // Gelieferte Anzahl
                 {
                     int i = 0;
                     try
@@ -243,7 +241,7 @@ namespace PrinterAdmin
                     dgV_Wareneingang.Rows[z].Cells[e.ColumnIndex].Value = i;
                 }
 
-                if (e.ColumnIndex == 5)     // Netto-Einzelpreis
+                if (e.ColumnIndex == WE_RENetto.Index)     // Netto-Einzelpreis
                 {
                     decimal i = 0, b =0;
                     try
@@ -258,10 +256,10 @@ namespace PrinterAdmin
                     // 10.00 + 1.90 = 11.90; the gross cell is overwritten each time net is edited.
                     b = i + (i * Einstellungen1.Steuersatz / 100);
 
-                    dgV_Wareneingang.Rows[z].Cells[5].Value = i;
-                    dgV_Wareneingang.Rows[z].Cells[6].Value = b;
+                    dgV_Wareneingang.Rows[z].Cells[WE_RENetto.Index].Value = i;
+                    dgV_Wareneingang.Rows[z].Cells[WE_REBrutto.Index].Value = b;
                 }
-                if (e.ColumnIndex == 6)     // Brutto-Einzelpreis
+                if (e.ColumnIndex == WE_REBrutto.Index)     // Brutto-Einzelpreis
                 {
                     decimal n = 0, b = 0;
                     try
@@ -274,8 +272,8 @@ namespace PrinterAdmin
                     // 100 = 10.00; the net cell is overwritten each time gross is edited.
                     n = b / (100 + Einstellungen1.Steuersatz) * 100;
 
-                    dgV_Wareneingang.Rows[z].Cells[6].Value = b;
-                    dgV_Wareneingang.Rows[z].Cells[5].Value = n;
+                    dgV_Wareneingang.Rows[z].Cells[WE_REBrutto.Index].Value = b;
+                    dgV_Wareneingang.Rows[z].Cells[WE_RENetto.Index].Value = n;
                 }
             }
         }
