@@ -147,7 +147,7 @@ namespace PrinterAdmin
         {
             SQLiteCommand CMD = new SQLiteCommand(connectionL);
             SQLiteDataReader DReader;
-            bool hinzufuegen = true;
+            bool erfolgreich = true;
             int Anzahl = 0;
             try {
                 if (Hersteller.SQLID.Trim().Length > 0)
@@ -215,16 +215,16 @@ namespace PrinterAdmin
                 }
                 else
                 {
-                    hinzufuegen = false;
+                    erfolgreich = false;
                     _letzterFehler = PrinterAdmin.Sprache.Eintrag_bereits_vorhanden;
                 }
             }
             catch (Exception Fehler)
             {
                 _letzterFehler = Fehler.Message;
-                hinzufuegen = false;
+                erfolgreich = false;
             }
-            return hinzufuegen;
+            return erfolgreich;
         }
         /// <summary>
         /// Same insert/update and duplicate-name rule as Hersteller_Speichern, keyed on Modell,
@@ -234,7 +234,7 @@ namespace PrinterAdmin
         {
             SQLiteCommand CMD = new SQLiteCommand(connectionL);
             SQLiteDataReader DReader;
-            bool hinzufuegen = true;
+            bool erfolgreich = true;
             int Anzahl = 0;
 
             if (DruckerModell.SQLID != null && DruckerModell.SQLID.Trim().Length > 0)
@@ -328,11 +328,11 @@ namespace PrinterAdmin
             }
             else
             {
-                hinzufuegen = false;
+                erfolgreich = false;
                 _letzterFehler = PrinterAdmin.Sprache.Eintrag_bereits_vorhanden;
             }
 
-            return hinzufuegen;
+            return erfolgreich;
         }
         /// <summary>
         /// Same insert/update and duplicate-name rule, keyed on the toner name. Exceptions are not
@@ -342,7 +342,7 @@ namespace PrinterAdmin
         {
             SQLiteCommand CMD = new SQLiteCommand(connectionL);
             SQLiteDataReader DReader;
-            bool hinzufuegen = true;
+            bool erfolgreich = true;
             int Anzahl = 0;
 
             if (TonerModell.SQLID != null && TonerModell.SQLID.Trim().Length > 0)
@@ -406,11 +406,11 @@ namespace PrinterAdmin
             }
             else
             {
-                hinzufuegen = false;
+                erfolgreich = false;
                 _letzterFehler = PrinterAdmin.Sprache.Eintrag_bereits_vorhanden;
             }
 
-            return hinzufuegen;
+            return erfolgreich;
         }
         /// <summary>
         /// Same insert/update and duplicate-name rule, keyed on Firma. Exceptions are caught and

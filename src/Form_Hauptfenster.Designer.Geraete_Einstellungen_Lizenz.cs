@@ -169,7 +169,7 @@ namespace PrinterAdmin
             resources.ApplyResources(this.btn_AbteilungSpeichern, "btn_AbteilungSpeichern");
             this.btn_AbteilungSpeichern.Name = "btn_AbteilungSpeichern";
             this.btn_AbteilungSpeichern.UseVisualStyleBackColor = true;
-            this.btn_AbteilungSpeichern.Click += new System.EventHandler(this.button2_Click);
+            this.btn_AbteilungSpeichern.Click += new System.EventHandler(this.btn_AbteilungSpeichern_Click);
             // 
             // tb_Abteilung_Abteilung
             // 

@@ -311,17 +311,17 @@ namespace PrinterAdmin
                     decimal dWertProToner = Convert.ToDecimal(r.GetFloat(r.GetOrdinal("WertProStueck")));
                     decimal gesamtWert = Math.Round(Convert.ToDecimal(iLagerbestand) * dWertProToner, 2);
 
-                    bool tonerInListeVorhanden = true;
+                    bool hinzufuegen = true;
                     // The flag stays true only when this toner ID is not already in the grid from
                     // the first query, so a toner that is both installed and in stock appears
                     // once, with the "yes" icon.
                     foreach (DataGridViewRow myrow in dgV_Inventur.Rows)
                     {
                         if (myrow.Cells["InventurToner_SQLID"].Value.ToString() == tonerID)
-                                tonerInListeVorhanden = false;
+                                hinzufuegen = false;
                     }
 
-                    if (tonerInListeVorhanden) dgV_Inventur.Rows.Add(tonerID, dWertProToner, Toner, iconeinzeln, Typ, nameFarbe, iLagerbestand, iLagerbestand, "0,00");
+                    if (hinzufuegen) dgV_Inventur.Rows.Add(tonerID, dWertProToner, Toner, iconeinzeln, Typ, nameFarbe, iLagerbestand, iLagerbestand, "0,00");
                 }
             }
             r.Close();

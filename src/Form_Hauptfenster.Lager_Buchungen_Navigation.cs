@@ -359,7 +359,7 @@ namespace PrinterAdmin
 				                                BuchungenVorgang, BuchungenBetragGesamt, BuchungenBuchungstext, BuchungenKostenstelle, BuchungenMitarbeiter});
 
 				//Kostenstelle ezeugen
-				bool HinzufuegungNoetig =  false;
+				bool gefunden =  false;
 				// The array is searched from its end toward its start.
 				int i = Kosten.Count();
 				// Searches the totals collected so far for this cost centre. The flag is set once
@@ -369,11 +369,11 @@ namespace PrinterAdmin
 					if (Kosten[i].Kostenstelle == BuchungenKostenstelle)
 					{
 						Kosten[i].GesamtBetrag = Kosten[i].GesamtBetrag + BuchungenBetragGesamt;
-						HinzufuegungNoetig = true;
+						gefunden = true;
 						break;
 					}
 				}
-				if (!HinzufuegungNoetig)
+				if (!gefunden)
 				{
 					int Anzahl = Kosten.Count();
 					// The array grows by one slot per new cost centre. For example, A 10, B 5, A

@@ -231,7 +231,7 @@ namespace PrinterAdmin
 
                 AbteilungAnlegen_Felderleeren();
                 // An empty SQLID marks the department as new, which is what the licence check in
-                // button2_Click keys on.
+                // btn_AbteilungSpeichern_Click keys on.
                 tb_Abteilung_SQLID.Text = "";
 
                 // A fresh node replaces the previous selection, so a later device form does not
@@ -291,7 +291,7 @@ namespace PrinterAdmin
             SQLite.SQLite_Schliessen();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btn_AbteilungSpeichern_Click(object sender, EventArgs e)
         {
             STRAbteilung Abteilung = new STRAbteilung();
             Abteilung.SQLID = tb_Abteilung_SQLID.Text.Trim();

@@ -132,7 +132,7 @@ namespace PrinterAdmin
         {
             string MitarbeiterName = tB_Mitarbeiter.Text.Trim();
 
-            STRLieferanten talsAussteller = (STRLieferanten)(cB_Lieferant.SelectedItem ?? new STRLieferanten { SQLID = "" });
+            STRLieferanten Lieferant = (STRLieferanten)(cB_Lieferant.SelectedItem ?? new STRLieferanten { SQLID = "" });
 
             DialogResult dialogresult = DialogResult.Yes;
 
@@ -141,7 +141,7 @@ namespace PrinterAdmin
 
             // A name of at least two characters after trimming is required before anything is
             // booked.
-            if (MitarbeiterName.Length >= 2 && talsAussteller.SQLID.Length > 0)
+            if (MitarbeiterName.Length >= 2 && Lieferant.SQLID.Length > 0)
             {
                 foreach (DataGridViewRow R in dgV_Wareneingang.Rows)
                 {
@@ -170,7 +170,7 @@ namespace PrinterAdmin
                         B.BetragGesamt = 0;
                         B.Abteilung = "";
                         B.Kostenstelle = "IT";
-                        B.LieferantenID = Convert.ToInt16(talsAussteller.SQLID);
+                        B.LieferantenID = Convert.ToInt16(Lieferant.SQLID);
                         B.Mitarbeiter = tB_Mitarbeiter.Text.Trim();
                         B.TonerID = Convert.ToInt16(R.Cells["WE_SQLID"].Value.ToString());
                         B.Buchungstext = R.Cells["WE_Bezeichnung"].Value.ToString();

@@ -55,11 +55,11 @@ namespace PrinterAdmin.Tests
             lizenz.Lizenz.Limitierungen.AnzahlAbteilungen = 1;
             f.Feld<TextBox>("tb_Abteilung_SQLID").Text = "";
             f.Feld<TextBox>("tb_Abteilung_Abteilung").Text = "Vertrieb";
-            f.Klick("button2_Click");
+            f.Klick("btn_AbteilungSpeichern_Click");
             Assert.Equal(1L, Arbeitsordner.Wert("SELECT COUNT(*) FROM Abteilungen"));
             f.Feld<TextBox>("tb_Abteilung_SQLID").Text = "1";
             f.Feld<TextBox>("tb_Abteilung_Abteilung").Text = "Einkauf Nord";
-            f.Klick("button2_Click");
+            f.Klick("btn_AbteilungSpeichern_Click");
             Assert.Equal("Einkauf Nord", Arbeitsordner.Wert("SELECT Abteilung FROM Abteilungen WHERE AbteilungenID=1"));
         }
 
