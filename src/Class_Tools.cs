@@ -22,5 +22,14 @@ namespace PrinterAdmin
             }
             return true;
         }
+
+        /// <summary>
+        /// Liest eine Dezimalzahl, bei der Komma oder Punkt in jeder Sprache als Dezimaltrenner
+        /// gilt: "19,5" und "19.5" ergeben 19,5. Unlesbarer Text wirft wie Convert.ToDecimal.
+        /// </summary>
+        public static decimal Dezimalzahl(string text)
+        {
+            return Convert.ToDecimal(text.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }

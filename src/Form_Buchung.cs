@@ -113,7 +113,7 @@ namespace PrinterAdmin
             }
             if (cB_Lieferant.SelectedItem != null) Buchung.LieferantenID = Convert.ToInt16(((STRLieferanten)cB_Lieferant.SelectedItem).SQLID);
             // Betrag wie in den anderen Formularen: Komma oder Punkt gilt in jeder Sprache als Dezimaltrenner, Unlesbares als 0.
-            try { Buchung.BetragGesamt = Convert.ToDecimal(tB_Betrag.Text.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture); }
+            try { Buchung.BetragGesamt = Class_Tools.Dezimalzahl(tB_Betrag.Text); }
             catch { Buchung.BetragGesamt = 0; }
             Buchung.Buchungstext = tB_Buchungstext.Text.Trim();
             Buchung.Mitarbeiter = tB_Mitarbeiter.Text.Trim();

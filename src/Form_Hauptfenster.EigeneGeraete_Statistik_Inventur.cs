@@ -388,7 +388,7 @@ namespace PrinterAdmin
                     // A comma or a dot is read as the decimal point in any language, so a typed
                     // value and the format written elsewhere read alike. Unparseable text falls
                     // back to 0.
-                    buchwert = Convert.ToDecimal(dgV_Inventur.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
+                    buchwert = Class_Tools.Dezimalzahl(dgV_Inventur.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
                 }
                 catch
                 {
@@ -420,7 +420,7 @@ namespace PrinterAdmin
                 decimal wert = 0;
                 try
                 {
-                    wert = Convert.ToDecimal(myrow.Cells["InventurToner_DifferenzBuchwert"].Value.ToString().Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
+                    wert = Class_Tools.Dezimalzahl(myrow.Cells["InventurToner_DifferenzBuchwert"].Value.ToString());
                 }
                 catch
                 {

@@ -190,7 +190,7 @@ namespace PrinterAdmin
 	    	{
 	    		// A comma or a dot is read as the decimal point in any language: "19.5" and
 	    		// "19,5" both become 19.5, shown as "19,50" in German.
-	    		Steuersatz = Convert.ToDecimal(tB_Einstellungen_Steuersatz.Text.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
+	    		Steuersatz = Class_Tools.Dezimalzahl(tB_Einstellungen_Steuersatz.Text);
 	    	}
 	    	catch
 	    	{

@@ -248,7 +248,7 @@ namespace PrinterAdmin
                     {
                         // A typed comma or dot is read as the decimal point in any language, and
                         // anything unparsable becomes 0.
-                        i = Convert.ToDecimal(dgV_Wareneingang.Rows[z].Cells[e.ColumnIndex].Value.ToString().Replace(",","."), System.Globalization.CultureInfo.InvariantCulture);
+                        i = Class_Tools.Dezimalzahl(dgV_Wareneingang.Rows[z].Cells[e.ColumnIndex].Value.ToString());
                     }
                     catch { i = 0; }
 
@@ -264,7 +264,7 @@ namespace PrinterAdmin
                     decimal n = 0, b = 0;
                     try
                     {
-                        b = Convert.ToDecimal(dgV_Wareneingang.Rows[z].Cells[e.ColumnIndex].Value.ToString().Replace(",","."), System.Globalization.CultureInfo.InvariantCulture);
+                        b = Class_Tools.Dezimalzahl(dgV_Wareneingang.Rows[z].Cells[e.ColumnIndex].Value.ToString());
                     }
                     catch { b = 0; }
 
